@@ -55,7 +55,5 @@ public partial class CMgdServerCallBackProxy
     public void __dtor()
     {
         GC.SuppressFinalize(this);
-        // Finalization is suppressed first so that Finalize runs only this once.
-        Finalize();
     }
 }

@@ -14,15 +14,15 @@ using static Module;
 
 internal partial class Module
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libc", EntryPoint = "memmove")]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* memmove(void* p0, void* p1, uint p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libc", EntryPoint = "free")]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void delete(void* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libc", EntryPoint = "malloc")]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* @new(uint p0);
 
@@ -58,7 +58,7 @@ internal partial class Module
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void ThrowStringRangeError(std._String_base* p0);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [DllImport("libc", EntryPoint = "strlen")]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint strlen(sbyte* p0);
 
@@ -115,7 +115,7 @@ internal partial class Module
         // A new strong handle to the same managed object is allocated. Source and copy must each
         // be released with FreeSubmitHandle, and releasing one leaves the other valid.
         nint = (IntPtr)(gCHandle = GCHandle.Alloc(gCHandle2.Target));
-        *(int*)s = nint.ToInt32();
+        *(int*)s = ((IntPtr)nint).ToInt32();
         return s;
     }
 
@@ -166,7 +166,7 @@ internal partial class Module
         // Same scheme as CopySubmitHandle: a second strong handle to the source's receive object,
         // owned by s.
         nint = (IntPtr)(gCHandle = GCHandle.Alloc(gCHandle2.Target));
-        *(int*)s = nint.ToInt32();
+        *(int*)s = ((IntPtr)nint).ToInt32();
         return s;
     }
 
@@ -272,7 +272,7 @@ internal partial class Module
         // call deletes nothing.
         if (16u <= (uint)(*(int*)((nint)r+24)))
         {
-            delete((void*)(*(int*)((nint)r+4)));
+            delete(*(void**)((nint)r+4));
         }
         *(int*)((nint)r+24) = 15;
         *(int*)((nint)r+20) = 0;

@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using SAP.Connector;
-using myPWTNETINTERFACELib;
 using System.Data.OleDb; 
 
 namespace CSIdocSubmitConsole

@@ -14,7 +14,6 @@ namespace CSIdocSubmitConsole
     using System.Xml.Serialization;
     using System;
     using SAP.Connector;
-    using myBELRABEXNetComIntProxy;
 
     /// <summary>
     /// Length 227 is the sum of all 44 field lengths in the character layout. Length2 426 is the

@@ -116,7 +116,7 @@ namespace CSIdocSubmitConsole
                     documentDefTemplateDestinationFolderStructureData.Clear();
 
                     appSettingsConfig.GetValueDocPathExchange();
-                    appSettingsConfig.GetValueDocPathBELRABEX();
+                    appSettingsConfig.GetValueDocPathPWT();
                     appSettingsConfig.GetValueDocPathExchangeFTP();
 
                     // An RfcCommunicationException, RfcLogonException or any other exception ends
@@ -1036,7 +1036,7 @@ namespace CSIdocSubmitConsole
             Return1.Clear();
             Return2.Clear();
             appSettingsConfig.GetValueDocPathExchange();
-            appSettingsConfig.GetValueDocPathBELRABEX();
+            appSettingsConfig.GetValueDocPathPWT();
             // The FTP exchange root becomes Docpath and Documentfilename, a bare file name,
             // becomes Docfile, so the file is addressed as that name under the FTP root.
             string BELRABEX2000_DOCSRV_FTPROOT = appSettingsConfig.GetValueDocPathExchangeFTP();
@@ -1145,7 +1145,7 @@ namespace CSIdocSubmitConsole
             Table.Clear();
 
             appSettingsConfig.GetValueDocPathExchange();
-            appSettingsConfig.GetValueDocPathBELRABEX();
+            appSettingsConfig.GetValueDocPathPWT();
             string BELRABEX2000_DOCSRV_FTPROOT = appSettingsConfig.GetValueDocPathExchangeFTP();
 
             Targetdirectory = BELRABEX2000_DOCSRV_FTPROOT; //Der Pfadname im Workarea, in den die Datei kopiert werden soll. Vorhandene Datei wird evtl. überschrieben. Steht auch für den Verzeichnisname Parameter zur Verfügung. Soll der Dateiname geändert werden, muss auch noch ein Verzeichnisname gesetzt werden. Eine Kopie kann nicht durchgeführt werden, wenn es sich um eine sehr große Datei handelt. 

@@ -11,7 +11,6 @@
 using System;
 using SAP.Connector;
 using System.Collections;
-using myBELRABEX.tools;
 using CSIdocSubmitConsole;
 
 namespace CSIdocSubmitConsole

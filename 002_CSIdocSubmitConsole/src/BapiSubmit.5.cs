@@ -12,7 +12,6 @@ using System;
 
 using SAP.Connector;
 
-using myPWTNetComIntProxy;
 using CSIdocSubmitConsole;
 
 
@@ -85,11 +84,11 @@ namespace CSIdocSubmitConsole
             {
                 // If the connection is closed the method returns false at once, before any job
                 // field is written, so the job keeps its previous status text and next action.
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
                     // CustomerNumber and Return are out parameters filled by the remote call; the
                     // status text and status id written below depend on them.
-                    PwtSapBapiProxy1.Bapi_Customer_Createfromdata1(
+                    BelrabexSapBapiProxy1.Bapi_Customer_Createfromdata1(
                         CustomerCompanyData,
                         CallTaker,
                         CustomerMarketingData,
@@ -119,12 +118,12 @@ namespace CSIdocSubmitConsole
                     // return false.
                     if (bFunctionCallOK)
                     {
-                        PwtSapBapiProxy1.CommitWork();
+                        BelrabexSapBapiProxy1.CommitWork();
 
                     }
                     else
                     {
-                        PwtSapBapiProxy1.RollbackWork();
+                        BelrabexSapBapiProxy1.RollbackWork();
                     }
 
                 }
@@ -188,7 +187,7 @@ namespace CSIdocSubmitConsole
             // next action, so a rejected create is also scheduled for a process-state check.
             JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
             JobObj.m_lNextActionType =
-            GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+            GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
 
 
             return bFunctionCallOK;
@@ -224,12 +223,12 @@ namespace CSIdocSubmitConsole
             try
             {
                 
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
 
                     // CustomerList and FindParams are passed by ref, so the proxy fills
                     // CustomerList with the hits that the loop below reads.
-                    PwtSapBapiProxy1.Bapi_Customer_Find(iMaxHits, strSearchType,
+                    BelrabexSapBapiProxy1.Bapi_Customer_Find(iMaxHits, strSearchType,
                        out Return, ref CustomerList, ref FindParams);
                     strExceptionCatch = "";
                     //get status
@@ -312,7 +311,7 @@ namespace CSIdocSubmitConsole
             JobObj.m_strStatusIdExtText = strExceptionCatch;
             JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
             JobObj.m_lNextActionType =
-                    GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                    GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
 
 
 
@@ -340,7 +339,7 @@ namespace CSIdocSubmitConsole
             
             //extract params
             string strDatafield = GlobConstDef.GetStringPart(ref strAppParam,
-                    GlobConstDef.PWT2000_DELIMETER_DATAFIELD,
+                    GlobConstDef.BELRABEX2000_DELIMETER_DATAFIELD,
                     4);
             // An empty part keeps the default company code, so a job with no company code still
             // queries with the default.
@@ -357,7 +356,7 @@ namespace CSIdocSubmitConsole
             // Part index 3 of strAppParam holds the customer key; it is read after part 4, with
             // strAppParam passed by ref both times.
             strDatafield = GlobConstDef.GetStringPart(ref strAppParam,
-                    GlobConstDef.PWT2000_DELIMETER_DATAFIELD,
+                    GlobConstDef.BELRABEX2000_DELIMETER_DATAFIELD,
                     3);
             if (strDatafield.Length > 0)
             {
@@ -372,11 +371,11 @@ namespace CSIdocSubmitConsole
             string strEntryText = "";
             try
             {
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
                     // CustomerAddress is passed by ref and filled by the call, but only
                     // CompanyData and Return are used below.
-                    PwtSapBapiProxy1.Bapi_Customer_Getdetail2(
+                    BelrabexSapBapiProxy1.Bapi_Customer_Getdetail2(
                         strCompanyCode, strBPickey, out CompanyData, out CompanyDataEx,
                         out CustomerGeneralData, out Return, ref CustomerAddress);
                     strExceptionCatch = "";
@@ -456,7 +455,7 @@ namespace CSIdocSubmitConsole
             JobObj.m_strStatusIdExtText = strExceptionCatch;
             JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
             JobObj.m_lNextActionType =
-                    GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                    GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
 
 
 
@@ -541,11 +540,11 @@ namespace CSIdocSubmitConsole
             string strSapOrderIntNumPrefx = "";
             //database query...
             DBAccessObj.SetAppSettingsConfigObjRef(appSettingsConfig);
-            // Database failures return false after reporting through SetMessageMyPwtServiceMod,
+            // Database failures return false after reporting through SetMessageMyBelrabexServiceMod,
             // before any proxy call and before any job field changes.
             if (!DBAccessObj.ConnectToData())
             {
-                SetMessageMyPwtServiceMod(
+                SetMessageMyBelrabexServiceMod(
                     "SalesOrderCreate - connection DB failed! - " + DateTime.Today.ToString());
                 return false;
             }
@@ -554,7 +553,7 @@ namespace CSIdocSubmitConsole
             // in-memory table rather than querying again.
             if (!DBAccessObj.ReadEventEntryDataList(ref JobEntryTable, JobObj.m_lKey))
             {
-                SetMessageMyPwtServiceMod("Read data event list DB failed!");
+                SetMessageMyBelrabexServiceMod("Read data event list DB failed!");
                 return false;
             }
             JobEntrySectionTable.Clear();
@@ -564,7 +563,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_HEADER",
                       0))
             {
-                SetMessageMyPwtServiceMod("Read data order header failed");
+                SetMessageMyBelrabexServiceMod("Read data order header failed");
                 return false;
             }
             // A job with no header row returns false without a message or any change to the job.
@@ -616,7 +615,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_PARTNERS",
                       lIdxSection))
             {
-                SetMessageMyPwtServiceMod("Read data order partners failed");
+                SetMessageMyBelrabexServiceMod("Read data order partners failed");
                 return false;
             }
             if (JobEntrySectionTable.Count > 0)
@@ -634,7 +633,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_PARTNERSZC",
                       lIdxSection))
             {
-                SetMessageMyPwtServiceMod("Read data order partners AP failed");
+                SetMessageMyBelrabexServiceMod("Read data order partners AP failed");
                 return false;
             }
             if (JobEntrySectionTable.Count > 0)
@@ -652,7 +651,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_PARTNERSAP",
                       lIdxSection))
             {
-                SetMessageMyPwtServiceMod("Read data order partners AP failed");
+                SetMessageMyBelrabexServiceMod("Read data order partners AP failed");
                 return false;
             }
             if (JobEntrySectionTable.Count > 0)
@@ -679,7 +678,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_ITEMS",
                       lIdxSection))
             {
-                SetMessageMyPwtServiceMod("Read data order partners failed");
+                SetMessageMyBelrabexServiceMod("Read data order partners failed");
                 return false;
             }
             if (JobEntrySectionTable.Count > 0)
@@ -710,7 +709,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_CONDITIONS",
                       lIdxSection))
             {
-                SetMessageMyPwtServiceMod("Read data order partners failed");
+                SetMessageMyBelrabexServiceMod("Read data order partners failed");
                 return false;
             }
             if (JobEntrySectionTable.Count > 0)
@@ -734,7 +733,7 @@ namespace CSIdocSubmitConsole
                       "BAPI_ZSDCREATE_SCHEDULES",
                       lIdxSection))
             {
-                SetMessageMyPwtServiceMod("Read data order partners failed");
+                SetMessageMyBelrabexServiceMod("Read data order partners failed");
                 return false;
             }
             if (JobEntrySectionTable.Count > 0)
@@ -761,12 +760,12 @@ namespace CSIdocSubmitConsole
             {
                 // A closed connection returns false here after all the data has been read, still
                 // without touching the job.
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
                     // Only SalesHeaderIn, OrderPartners, OrderItemsIn, ConditionHeader and
                     // OrderSchedules are filled from the job. All other structures and tables go
                     // out empty, and the proxy returns the new document number in VBELN.
-                    PwtSapBapiProxy1.Sd_Salesdocument_Create(
+                    BelrabexSapBapiProxy1.Sd_Salesdocument_Create(
                        SalesDocument,
                        SalesHeaderIn_DocType,
                        SalesHeaderIn_SalesOrg,
@@ -840,11 +839,11 @@ namespace CSIdocSubmitConsole
                     // later entries hold other message types.
                     if (bFunctionCallOK)
                     {
-                        PwtSapBapiProxy1.CommitWork();
+                        BelrabexSapBapiProxy1.CommitWork();
                     }
                     else
                     {
-                        PwtSapBapiProxy1.RollbackWork();
+                        BelrabexSapBapiProxy1.RollbackWork();
                     }
                     // The document number is appended directly after the messages, with no
                     // separator, whether or not the order was created.
@@ -910,7 +909,7 @@ namespace CSIdocSubmitConsole
             JobObj.m_strStatusIdExtText = strExceptionCatch;
             JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
             JobObj.m_lNextActionType =
-                    GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                    GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
             // The job's parameter string is replaced by the returned document number, so the
             // stored input parameters are no longer on the job after this call.
             JobObj.m_strBapiFuncParam = strReturnDocNum;

@@ -13,8 +13,6 @@
 using System;
 using SAP.Connector;
 using CSIdocSubmitConsole;
-using CSIdocSubmitConsole.BelrabexSAPController;
-using CSIdocSubmitConsole.DBAccess;
 
 namespace CSIdocSubmitConsole {
 	public partial class BapiSubmit {
@@ -248,7 +246,6 @@ namespace CSIdocSubmitConsole {
 																							Sales_CustRefNo,
 																							Sales_CustSalesOrg,
 																							Sales_CustDistChan,
-																							Sales_CustDivision,
 																							Sales_AddDataExt,
 																							Sales_AddDataIntStruct,
 																							Sales_AddDataExtStruct,
@@ -630,7 +627,6 @@ lbl_return:
 																							Sales_CustRefNo,
 																							Sales_CustSalesOrg,
 																							Sales_CustDistChan,
-																							Sales_CustDivision,
 																							Sales_AddDataExt,
 																							Sales_AddDataIntStruct,
 																							Sales_AddDataExtStruct,

@@ -50,7 +50,7 @@ namespace CSIdocSubmitConsole
         public string IDS_BAPI_RETURN_ORDERCHANGEOK = "311";
 
         /// <summary>
-        /// Receives every log text through SetMessageMyPwtServiceMod. While it is null, messages
+        /// Receives every log text through SetMessageMyBelrabexServiceMod. While it is null, messages
         /// are dropped, including the errors caught when the connection is opened or closed.
         /// </summary>
         private CmyPheSapSubmitServiceMod myPheSapSubmitServiceMod = null;
@@ -64,7 +64,7 @@ namespace CSIdocSubmitConsole
         /// Connection.IsOpen on it and does nothing when it is closed, so SAPOpenConnection must
         /// succeed first.
         /// </summary>
-        private SAPProxy1 PwtSapBapiProxy1 = null;
+        private SAPProxy1 BelrabexSapBapiProxy1 = null;
         /// <summary>
         /// Must be set through SetLogonDestination before SAPOpenConnection. While it is null,
         /// opening returns false and DoRunBapiMethod dispatches nothing.
@@ -81,7 +81,7 @@ namespace CSIdocSubmitConsole
         {
             myPheSapSubmitServiceMod = refmyPheSapSubmitServiceMod;
         }
-        public void SetMessageMyPwtServiceMod(string strMessage)
+        public void SetMessageMyBelrabexServiceMod(string strMessage)
         {
             if (myPheSapSubmitServiceMod != null) 
                 myPheSapSubmitServiceMod.DoServiceMessageToServer(strMessage);
@@ -101,7 +101,7 @@ namespace CSIdocSubmitConsole
 
         public BapiSubmit()
         {
-          // The proxy must exist before any open or submit call dereferences PwtSapBapiProxy1, so
+          // The proxy must exist before any open or submit call dereferences BelrabexSapBapiProxy1, so
           // it is built here.
           InitSAPObjects();
         }
@@ -113,7 +113,7 @@ namespace CSIdocSubmitConsole
         public bool InitSAPObjects()
         {
             components = new System.ComponentModel.Container();
-            PwtSapBapiProxy1 = new SAPProxy1(this.components);
+            BelrabexSapBapiProxy1 = new SAPProxy1(this.components);
             return true;
         }
 
@@ -132,27 +132,27 @@ namespace CSIdocSubmitConsole
                 {
                     // GetConnection runs only on first use. Later calls keep the same connection
                     // object even if SetLogonDestination has since stored a different destination.
-                    if (PwtSapBapiProxy1.Connection == null)
-                        PwtSapBapiProxy1.Connection = Connection.GetConnection(sapLogonDestBapi);
+                    if (BelrabexSapBapiProxy1.Connection == null)
+                        BelrabexSapBapiProxy1.Connection = Connection.GetConnection(sapLogonDestBapi);
 
                     // Opening only a closed connection lets every job call this without reopening
                     // a live one.
-                    if (!(PwtSapBapiProxy1.Connection.IsOpen))
-                        PwtSapBapiProxy1.Connection.Open();
+                    if (!(BelrabexSapBapiProxy1.Connection.IsOpen))
+                        BelrabexSapBapiProxy1.Connection.Open();
                     bRetval = true;
                 }
             }
             catch (RfcCommunicationException ex)
             {
-                SetMessageMyPwtServiceMod("Error RFC Com SAP Open Connection Bapi:" + ex.ToString());
+                SetMessageMyBelrabexServiceMod("Error RFC Com SAP Open Connection Bapi:" + ex.ToString());
             }
             catch (RfcLogonException ex)
             {
-                SetMessageMyPwtServiceMod("Error RFC Logon SAP Open Connection Bapi :" + ex.ToString());
+                SetMessageMyBelrabexServiceMod("Error RFC Logon SAP Open Connection Bapi :" + ex.ToString());
             }
             catch (Exception ex)
             {
-                SetMessageMyPwtServiceMod("Problem submitting IDOC to SAP\n" + ex.ToString());
+                SetMessageMyBelrabexServiceMod("Problem submitting IDOC to SAP\n" + ex.ToString());
             }
             return bRetval;
         }
@@ -168,21 +168,21 @@ namespace CSIdocSubmitConsole
             bool bRetval=false;
             try
             {
-                if (PwtSapBapiProxy1.Connection.IsOpen)
-                    PwtSapBapiProxy1.Connection.Close();
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
+                    BelrabexSapBapiProxy1.Connection.Close();
                 bRetval = true;
             }
             catch (RfcCommunicationException ex)
             {
-                SetMessageMyPwtServiceMod("Error RFC Com Logon SAP Close Connection Bapi :" + ex.ToString());
+                SetMessageMyBelrabexServiceMod("Error RFC Com Logon SAP Close Connection Bapi :" + ex.ToString());
             }
             catch (RfcLogonException ex)
             {
-                SetMessageMyPwtServiceMod("Error RFC Logon Logon SAP Close Connection Bapi:" + ex.ToString());
+                SetMessageMyBelrabexServiceMod("Error RFC Logon Logon SAP Close Connection Bapi:" + ex.ToString());
             }
             catch (Exception ex)
             {
-                SetMessageMyPwtServiceMod("Error SAP Close Connection Bapi:" + ex.ToString());
+                SetMessageMyBelrabexServiceMod("Error SAP Close Connection Bapi:" + ex.ToString());
             }
             return bRetval;
         }
@@ -203,7 +203,7 @@ namespace CSIdocSubmitConsole
 
             // The identifier and the job key are appended with no separator between them.
             strLogMsg = "Message Bapi Call prepared :" + strBapiMethodIdent + JobObj.m_lKey.ToString();
-            SetMessageMyPwtServiceMod(strLogMsg);
+            SetMessageMyBelrabexServiceMod(strLogMsg);
 
             if (strBapiMethodIdent != "")
             {
@@ -211,85 +211,85 @@ namespace CSIdocSubmitConsole
                 {
                     // Exact, case-sensitive string comparison, so an identifier differing only in
                     // case falls through to the final else.
-                    if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_SERNOTOSAP)
+                    if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_SERNOTOSAP)
                     {
                         // false selects the standard serial assignment; the next branch passes
                         // true for the ZSD variant with the same arguments.
                         if (SubmitSerialNotoSap(ref JobObj, false))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_SERNOTOSAPZSD)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_SERNOTOSAPZSD)
                     {
                         if (SubmitSerialNotoSap(ref JobObj, true))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_STATUSIDOC)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_STATUSIDOC)
                     {
                         // The only dispatched routine besides the structure-entry one that
                         // receives the data-access object, which it uses for the retry record.
                         if (SubmitStatusRequest(ref JobObj, ref DbAccessObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_CREATELIFEBOOK)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_CREATELIFEBOOK)
                     {
                         if (DoCreateDocumentFolderFromTemplate(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_CREATELBDOCUMENT)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_CREATELBDOCUMENT)
                     {
                         // Passing false files the document without adding it to the folder
                         // structure.
                         if (DoCreateDocumentToFolder(ref JobObj, false))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_CREATELBDOCSTRUCTITEM)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_CREATELBDOCSTRUCTITEM)
                     {
                         if (DoCreateDocumentStructEntryToFolder(ref JobObj, ref DbAccessObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_SALESORDERCHANGE)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_SALESORDERCHANGE)
                     {
                         if (ChangeOrderData(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_MATERIALGETALL)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_MATERIALGETALL)
                     {
-                        if (GetMaterialDataImportPwt(ref JobObj, ref DbAccessObj, false))
+                        if (GetMaterialDataImportBelrabex(ref JobObj, ref DbAccessObj, false))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_MATERIALGETCLASSIFICATION)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_MATERIALGETCLASSIFICATION)
                     {
-                        if (GetMaterialClassificationDataImportPwt(ref JobObj, ref DbAccessObj, false))
+                        if (GetMaterialClassificationDataImportBelrabex(ref JobObj, ref DbAccessObj, false))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_MATERIALGETMEMBERREQUEST)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_MATERIALGETMEMBERREQUEST)
                     {
                         if (GetMaterialData(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_SDSALESDOCUMENTCREATE)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_SDSALESDOCUMENTCREATE)
                     {
                         if (SalesOrderCreate(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_SDSALESDOCUMENTCREATEINITIAL)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_SDSALESDOCUMENTCREATEINITIAL)
                     {
                         // The initial-create identifier runs the same routine as the plain create,
                         // with identical arguments.
                         if (SalesOrderCreate(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_CSAPORDBOMCREATE)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_CSAPORDBOMCREATE)
                     {
                         if (SalesItemBomCreate(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_CUSTOMERMAINTAINALL)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_CUSTOMERMAINTAINALL)
                     {
                         if (SalesCustomerCreate(ref JobObj))
                             bRetval = true;
                     }
-                    else if (strBapiMethodIdent == GlobConstDef.PWT2000_SAPBAPIMETHOD_CUSTOMERCONTACTADD)
+                    else if (strBapiMethodIdent == GlobConstDef.BELRABEX2000_SAPBAPIMETHOD_CUSTOMERCONTACTADD)
                     {
                         string strContactX ="";
                         SalesCustomerContactCreateBaseEntry("1000021","Contact","firstname", strContactX);
@@ -345,13 +345,13 @@ namespace CSIdocSubmitConsole
             // Fields are 1-based positions in the record-delimited parameter: 1 is the item
             // position, 2 the material, and 3 the serial list, which is split again on the field
             // delimiter.
-            strAssignPOSNR = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,1);
-            strAssignMATNR = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,2);
+            strAssignPOSNR = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,1);
+            strAssignMATNR = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,2);
 
-            strData1 = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,3);
+            strData1 = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,3);
             // StringToArray fills rdataListSerial and returns its count. With a count of 0 nothing
             // is sent and the method returns false.
-            iCountReceived = GlobConstDef.StringToArray(ref strData1, GlobConstDef.PWT2000_DELIMETER_DATAFIELD, ref rdataListSerial);
+            iCountReceived = GlobConstDef.StringToArray(ref strData1, GlobConstDef.BELRABEX2000_DELIMETER_DATAFIELD, ref rdataListSerial);
             if (iCountReceived != 0)
             {
                 for (iPos = 0; iPos < iCountReceived; iPos++)
@@ -366,7 +366,7 @@ namespace CSIdocSubmitConsole
                 {
                     // If the connection closed after DoRunBapiMethod opened it, nothing is sent
                     // and false is returned with the job untouched.
-                    if (PwtSapBapiProxy1.Connection.IsOpen)
+                    if (BelrabexSapBapiProxy1.Connection.IsOpen)
                     {
                         if (!bUseZSDVersion)
                         { 
@@ -405,7 +405,7 @@ namespace CSIdocSubmitConsole
                             {
                                 JobObj.m_lStatusIdExt =  Convert.ToInt32(retValBapi.Number); 
                                 JobObj.m_strStatusIdExtText = retValBapi.Message;
-                                JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;      
+                                JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;      
                             }
 
                             // GetDateLong of DateTime.Today records the date only, with no time of
@@ -417,7 +417,7 @@ namespace CSIdocSubmitConsole
                         JobObj.m_lStatusIdExt = Convert.ToInt32(retValBapi.Number); 
                         JobObj.m_strStatusIdExtText = retValBapi.Message;
                         JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
-                        JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;       
+                        JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;       
                         bRetval = true;
                     }
                 }
@@ -476,8 +476,8 @@ failed:
             {
                 // Missing prerequisites mark the job syntax-failed and move it to the status-check
                 // step, with no remote call.
-                JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
-                JobObj.m_lStatusIdExt = GlobConstDef.PWT2000_PWTINTIDOCSTATEID_SYNTAXFAILED;
+                JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                JobObj.m_lStatusIdExt = GlobConstDef.BELRABEX2000_PWTINTIDOCSTATEID_SYNTAXFAILED;
 
                 bRetval = false;
             }
@@ -499,11 +499,11 @@ failed:
 
                 try
                 {
-                    if (PwtSapBapiProxy1.Connection.IsOpen)
+                    if (BelrabexSapBapiProxy1.Connection.IsOpen)
                     {
                         // Trigger types at or above INTRIGGER_ONE follow the retry schedule; lower
                         // ones query immediately and never touch the stat-control table.
-                        if (JobObj.m_lTriggerType >= (long)GlobConstDef.PWT2000_AUTOSTATCTRL_INTRIGGER_ONE)
+                        if (JobObj.m_lTriggerType >= (long)GlobConstDef.BELRABEX2000_AUTOSTATCTRL_INTRIGGER_ONE)
                         {
                             if (!DbAccessObj.LoadDataJobEntryStatControl(ref StatControlObj, JobObj.m_lKey))
                             {
@@ -521,7 +521,7 @@ failed:
                                 // moves to INTRIGGER_TWO; the due and cancel checks below still
                                 // run in this pass.
                                 if (!StatControlObj.IsRetryAutoTrigger())
-                                    JobObj.m_lTriggerType = GlobConstDef.PWT2000_AUTOSTATCTRL_INTRIGGER_TWO;
+                                    JobObj.m_lTriggerType = GlobConstDef.BELRABEX2000_AUTOSTATCTRL_INTRIGGER_TWO;
 
                                 if (StatControlObj.IsEntryToRetryNow())
                                 {
@@ -539,7 +539,7 @@ failed:
                                 if (StatControlObj.IsEntryCancelRetry())
                                 {
                                     StatControlObj.SetDataRetryEnd(2);
-                                    JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                                    JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
                                     JobObj.m_lStatusIdExt = Convert.ToInt32(IDS_BAPI_RETURN_STATREQUEST_CANCEL);
                                     JobObj.m_strStatusIdExtText = Convert.ToString(StatControlObj.m_lRetryCount);
                                     bSaveToStatCtrl = true;
@@ -565,7 +565,7 @@ failed:
                                           ref erStatusTable,
                                           ref retValBapi))
                             {
-                                JobObj.m_lTriggerType = GlobConstDef.PWT2000_AUTOSTATCTRL_INTRIGGER_ONE;
+                                JobObj.m_lTriggerType = GlobConstDef.BELRABEX2000_AUTOSTATCTRL_INTRIGGER_ONE;
                                 bCheckStatReqEntry = false;
                             }
 
@@ -573,7 +573,7 @@ failed:
                             // just above.
                             if (erStatusTable.Count <= 0)
                             {
-                                JobObj.m_lTriggerType = GlobConstDef.PWT2000_AUTOSTATCTRL_INTRIGGER_ONE;
+                                JobObj.m_lTriggerType = GlobConstDef.BELRABEX2000_AUTOSTATCTRL_INTRIGGER_ONE;
                                 bCheckStatReqEntry = false;
                             }
                             else
@@ -587,7 +587,7 @@ failed:
                                 // Convert.ToInt32, so a non-numeric status throws, and the general
                                 // catch returns false before the record is saved.
                                 erStatusEntry = erStatusTable[0];
-                                JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                                JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
                                 JobObj.m_lStatusIdExt = Convert.ToInt32(erStatusEntry.Status);
                                 JobObj.m_strStatusIdExtText = erStatusEntry.Message;
                                 StatControlObj.SetDataRetryEnd(1);
@@ -657,16 +657,16 @@ failed:
 
 
             strdataa = JobObj.m_strBapiFuncParam;
-            strDocumentMainNo = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,1);
-            strDocumentFolderNo       = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,2);
+            strDocumentMainNo = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,1);
+            strDocumentFolderNo       = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,2);
 
             docStructureTable.Clear();
 
             try
             {    
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
-                    PwtSapBapiProxy1.Bapi_Document_Existencecheck(
+                    BelrabexSapBapiProxy1.Bapi_Document_Existencecheck(
                                             strDocumentFolderNo,
                                             "000",
                                             "ZEF",
@@ -682,7 +682,7 @@ failed:
                             goto failed;
                     }
 
-                    PwtSapBapiProxy1.Bapi_Document_Existencecheck(
+                    BelrabexSapBapiProxy1.Bapi_Document_Existencecheck(
                                             strDocumentMainNo,
                                             "000",
                                             "ZES",
@@ -878,7 +878,7 @@ failed:
                     }
                     // CommitWork runs once, after all eight sub-document creates have succeeded
                     // and before the last key is appended.
-                    PwtSapBapiProxy1.CommitWork();
+                    BelrabexSapBapiProxy1.CommitWork();
 
                     docStructureUnitEntry =(BAPI_DOC_STRUCTURE)docStructureTable.CreateNewRow();
                     docStructureUnitEntry.Documentnumber = strDocNewNumber;
@@ -910,7 +910,7 @@ failed:
                         goto failed;
                     }
  
-                    PwtSapBapiProxy1.CommitWork();
+                    BelrabexSapBapiProxy1.CommitWork();
 
                     // The table is rebuilt to hold only the folder's key, which becomes the single
                     // structure entry of the main document.
@@ -939,7 +939,7 @@ failed:
                         goto failed;
                     }
  
-                    PwtSapBapiProxy1.CommitWork();
+                    BelrabexSapBapiProxy1.CommitWork();
                     bRetval = true;
                 }
             }
@@ -976,14 +976,14 @@ failed:
             BAPIRET2 retValBapi = new BAPIRET2();
 
             strdataa = JobObj.m_strBapiFuncParam;
-            strDocVariant = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,1);
-            strDocNewNumber = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD,2);
+            strDocVariant = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,1);
+            strDocNewNumber = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD,2);
 
             try
             {
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
-                    PwtSapBapiProxy1.Bapi_Document_Existencecheck(
+                    BelrabexSapBapiProxy1.Bapi_Document_Existencecheck(
                                             strDocNewNumber,
                                             "000",
                                             "ZEF",
@@ -999,7 +999,7 @@ failed:
                             goto failed;
                     }
 
-                    PwtSapBapiProxy1.Bapi_Document_Existencecheck(
+                    BelrabexSapBapiProxy1.Bapi_Document_Existencecheck(
                                             strDocVariant,
                                             "000",
                                             "ZES",
@@ -1019,7 +1019,7 @@ failed:
                         goto failed;
                     }
 
-                    PwtSapBapiProxy1.Bapi_Document_Existencecheck(
+                    BelrabexSapBapiProxy1.Bapi_Document_Existencecheck(
                                         strDocNewNumber,
                                         "000",
                                         "ZEF",
@@ -1033,7 +1033,7 @@ failed:
                         goto failed;
                     }
 
-                    PwtSapBapiProxy1.CommitWork();
+                    BelrabexSapBapiProxy1.CommitWork();
                     bRetval = true;
                 }
             }
@@ -1058,7 +1058,7 @@ failed:
             // status-check step.
             if (retValBapi.Number != IDS_BAPI_RETURN_SERNOORDER_WAIT)
             {
-                JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
             }
             return bRetval;
         }
@@ -1117,17 +1117,17 @@ failed:
             // Record fields by position: 1 folder number, 2 target sub-document part, 3
             // description, 4 file name, 5 workstation application, 6 document type, 7 language, 8
             // country, 10 link id, 12 release data.
-            strDocumentMainNo   = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 1);
-            strdataPart         = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 2);
-            strDescription      = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 3);
-            strFile             = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 4);
-            strApp              = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 5);
-            strDocType          = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 6);
-            stridLinkEntry      = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 10); // readevent key -id link
-            GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 11);
+            strDocumentMainNo   = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 1);
+            strdataPart         = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 2);
+            strDescription      = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 3);
+            strFile             = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 4);
+            strApp              = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 5);
+            strDocType          = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 6);
+            stridLinkEntry      = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 10); // readevent key -id link
+            GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 11);
 
-            strLang = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 7);
-            strCountry = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 8);
+            strLang = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 7);
+            strCountry = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 8);
             // An empty language or country falls back to "D" and "DE".
             if (strLang == "")
                 strLang = "D";
@@ -1136,8 +1136,8 @@ failed:
 
             // Every other field must be read before this line, because strdataa is replaced here
             // by field 12; only the first data field of that value is kept as the release key.
-            strdataa = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATARECORD, 12); // release linked key
-            string strStatusDocRelease = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.PWT2000_DELIMETER_DATAFIELD, 1);
+            strdataa = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATARECORD, 12); // release linked key
+            string strStatusDocRelease = GlobConstDef.GetStringPart(ref strdataa, GlobConstDef.BELRABEX2000_DELIMETER_DATAFIELD, 1);
 
             docStructureTable.Clear();
 
@@ -1170,9 +1170,9 @@ failed:
 
             try
             {
-                if (PwtSapBapiProxy1.Connection.IsOpen)
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
                 {
-                    PwtSapBapiProxy1.Bapi_Document_Existencecheck(
+                    BelrabexSapBapiProxy1.Bapi_Document_Existencecheck(
                                             strDocumentMainNo,
                                             "000",
                                             "ZEF",
@@ -1242,13 +1242,13 @@ failed:
                     // The job's read-event key is the new number, part, type and version plus the
                     // field-10 link id, joined by the part-field delimiter. It is set before the
                     // commit and the structure step, so it stays set even if those fail.
-                    JobObj.m_strIDocReadEventKey =   strDocNewNumber + GlobConstDef.PWT2000_DELIMETER_DATAPARTFIELD
-                                                + strDocNewPart + GlobConstDef.PWT2000_DELIMETER_DATAPARTFIELD
-                                                + strDocNewType + GlobConstDef.PWT2000_DELIMETER_DATAPARTFIELD
-                                                + strDocNewVersion + GlobConstDef.PWT2000_DELIMETER_DATAPARTFIELD
+                    JobObj.m_strIDocReadEventKey =   strDocNewNumber + GlobConstDef.BELRABEX2000_DELIMETER_DATAPARTFIELD
+                                                + strDocNewPart + GlobConstDef.BELRABEX2000_DELIMETER_DATAPARTFIELD
+                                                + strDocNewType + GlobConstDef.BELRABEX2000_DELIMETER_DATAPARTFIELD
+                                                + strDocNewVersion + GlobConstDef.BELRABEX2000_DELIMETER_DATAPARTFIELD
                                                 + stridLinkEntry;
 
-                    PwtSapBapiProxy1.CommitWork();
+                    BelrabexSapBapiProxy1.CommitWork();
 
                     if (bCreateStructEntry)
                     {
@@ -1304,7 +1304,7 @@ failed:
                         {
                             goto failed;
                         }
-                        PwtSapBapiProxy1.CommitWork();
+                        BelrabexSapBapiProxy1.CommitWork();
                     }
                     bRetval = true;
                 }
@@ -1339,7 +1339,7 @@ failed:
             JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
             if (retValBapi.Number != IDS_BAPI_RETURN_SERNOORDER_WAIT)
             {
-                JobObj.m_lNextActionType = GlobConstDef.PWT2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
+                JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
             }
             return bRetval;
         }

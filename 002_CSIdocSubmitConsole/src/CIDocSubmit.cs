@@ -775,8 +775,8 @@ namespace CSIdocSubmitConsole
                 goto ExitFunction;
             }
 
-            this.m_lKey = this.GetColumnValueInt32("LFN_BELRABEX2000COMSERVEVENTSTATCTRL", ref OdbcReader);
-            this.m_lJobEntryKey = this.GetColumnValueInt32("LFN_BELRABEX2000COMSERVEVENT", ref OdbcReader);
+            this.m_lKey = this.GetColumnValueInt32("LFN_PWT2000COMSERVEVENTSTATCTRL", ref OdbcReader);
+            this.m_lJobEntryKey = this.GetColumnValueInt32("LFN_PWT2000COMSERVEVENT", ref OdbcReader);
             this.m_odtDateFirstTry = this.GetColumnValueInt32("DATEFIRSTTRY", ref OdbcReader);
             this.m_odtTimeFirstTry = this.GetColumnValueInt32("TIMEFIRSTTRY", ref OdbcReader);
             this.m_odtDateLastTry = this.GetColumnValueInt32("DATELASTTRY", ref OdbcReader);
@@ -1124,7 +1124,7 @@ namespace CSIdocSubmitConsole
                 goto ExitFunction;
             }
 
-            this.m_lKey = this.GetColumnValueInt32("LFN_BELRABEX2000COMSERVEVENT", ref OdbcReader);
+            this.m_lKey = this.GetColumnValueInt32("LFN_PWT2000COMSERVEVENT", ref OdbcReader);
             this.m_lSndMandt = this.GetColumnValueInt32("SNDMANDT", ref OdbcReader);
             this.m_lRcvMandt = this.GetColumnValueInt32("RCVMANDT", ref OdbcReader);
             this.m_lEventCreator = this.GetColumnValueInt32("EVENTCREATOR", ref OdbcReader);

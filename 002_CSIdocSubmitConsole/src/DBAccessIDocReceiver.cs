@@ -286,8 +286,8 @@ namespace CSIdocSubmitConsole
             string strSelect = "SELECT LFN_PWT2000COMSERVEVENT," +
                                     "NEXTACTIONTYPE, TRANSFILENAMESSND, STATEID,TRANSFERSTATE,PARENTIDOCKEYBEFORE " +
                                     "FROM PWT2000COMSERVEVENT where LFN_PWT2000COMSERVEVENT = " + lParentEventID.ToString() +
-                                    " AND ( TRANSFERSTATE = " + GlobConstDef.PWT2000_SAPIDOCTRANSSTATE_SAPPROCESSOK +
-                                    " OR TRANSFERSTATE = " + GlobConstDef.PWT2000_SAPIDOCTRANSSTATE_PWTPROCESSOK +
+                                    " AND ( TRANSFERSTATE = " + GlobConstDef.BELRABEX2000_SAPIDOCTRANSSTATE_SAPPROCESSOK +
+                                    " OR TRANSFERSTATE = " + GlobConstDef.BELRABEX2000_SAPIDOCTRANSSTATE_PWTPROCESSOK +
                                     " )";
 
 
@@ -340,7 +340,7 @@ namespace CSIdocSubmitConsole
 
             string strSelect = "SELECT LFN_PWT2000COMSERVEVENT, JOBIDTODOBEFORE, IDOCREADEVENTKEY " +
                                     "FROM PWT2000COMSERVEVENT where LFN_PWT2000COMSERVEVENT = " + lParentEventID.ToString() +
-                                    " and TRANSFERSTATE = " + GlobConstDef.PWT2000_SAPIDOCTRANSSTATE_SAPPROCESSOK;
+                                    " and TRANSFERSTATE = " + GlobConstDef.BELRABEX2000_SAPIDOCTRANSSTATE_SAPPROCESSOK;
 
             OdbcCommand objCommand = new OdbcCommand(strSelect, Conn);
 
@@ -419,7 +419,7 @@ namespace CSIdocSubmitConsole
 
             // COMDIRECTTYPE is 2. Next action and transfer state come from the receive constants,
             // and the value between them, 0, is PARENTIDOCKEYBEFORE.
-            strInsert += "2," + GlobConstDef.PWT2000_SAPIDOCTRANS_IDOCRECEIVE + ",0," + GlobConstDef.PWT2000_SAPIDOCTRANSSTATE_IDOCRECEIVE + ",";
+            strInsert += "2," + GlobConstDef.BELRABEX2000_SAPIDOCTRANS_IDOCRECEIVE + ",0," + GlobConstDef.BELRABEX2000_SAPIDOCTRANSSTATE_IDOCRECEIVE + ",";
 
             strInsert += "'','','','','',";
             strInsert += "'','','','',";

@@ -326,6 +326,15 @@ namespace CSIdocSubmitConsole
          BELRABEX2000_STATECHECK_AUTOTRIGGERPERIODSEC = 60 * 5 //5 Minuten
       	;
 
+      /// <summary>
+      /// Trigger types of a status query: from ONE on, the query keeps a retry record; TWO means
+      /// it waits for a manual trigger.
+      /// </summary>
+      public static long
+         BELRABEX2000_AUTOSTATCTRL_INTRIGGER_ONE = 1,
+         BELRABEX2000_AUTOSTATCTRL_INTRIGGER_TWO = 2
+         ;
+
       
       /// <summary>
       /// Names of the remote ERP functions called through the SAP .NET Connector.

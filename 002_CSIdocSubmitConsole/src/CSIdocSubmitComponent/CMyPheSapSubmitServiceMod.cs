@@ -45,7 +45,7 @@ namespace CSIdocSubmitComponent
         /// </summary>
         public bool DoServiceMyBelrabex(string strService, int nCommandId)
         {
-            if (!m_pServiceProxyCallBackRef.DoServiceMyBelrabex(strService, 0))
+            if (!m_pServiceProxyCallBackRef.DoServiceMyPwt(strService, 0))
                 return false;
             return true;
         }

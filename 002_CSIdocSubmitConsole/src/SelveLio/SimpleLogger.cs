@@ -5,6 +5,7 @@
 using System;
 using System.ServiceProcess;
 using System.Data.Common;
+using CSIdocSubmitConsole;
 
 namespace SelveLio
 {
