@@ -41,7 +41,7 @@ namespace SAP.Connector
         {
             string strPath = Path.Combine(RequireFolder(), strFile);
             Directory.CreateDirectory(Path.GetDirectoryName(strPath));
-            File.AppendAllText(strPath, strLine.Replace("\r", " ").Replace("\n", " ") + Environment.NewLine, Encoding.UTF8);
+            File.AppendAllText(strPath, strLine.Replace("\r", " ").Replace("\n", " ") + Environment.NewLine, new UTF8Encoding(false));
         }
 
         private static XmlSerializer GetSerializer(Type type, string strRoot)
