@@ -574,15 +574,15 @@ namespace CSIdocSubmitConsole
             // Only the first header row is used; any further header rows for the job are ignored.
             JenDataEntry = (JobEntryData)JobEntrySectionTable[0];
             lIdxSection = JenDataEntry.m_lDataRecordIdx;
-            // A value14 shorter than three characters leaves the prefix empty, and that empty
+            // A value14 shorter than the prefix leaves the prefix empty, and that empty
             // prefix is what gets compared on the next line.
-            if (JenDataEntry.m_strValue14.Length >= 3)
+            if (JenDataEntry.m_strValue14.Length >= GlobConstDef.PWTSALESADM_SAPHX_INTORDERNO_PREFIX.Length)
             {
-                strSapOrderIntNumPrefx = JenDataEntry.m_strValue14.Substring(0, 3);
+                strSapOrderIntNumPrefx = JenDataEntry.m_strValue14.Substring(0, GlobConstDef.PWTSALESADM_SAPHX_INTORDERNO_PREFIX.Length);
             }
-            // When the first three characters of value14 differ from
-            // PWTSALESADM_SAPHX_INTORDERNO_PREFIX, the job is passed to SalesOrderChange and its
-            // result is returned unchanged; no sales document is created here.
+            // When value14 does not start with PWTSALESADM_SAPHX_INTORDERNO_PREFIX, the job is
+            // passed to SalesOrderChange and its result is returned unchanged; no sales document
+            // is created here.
             if (strSapOrderIntNumPrefx != GlobConstDef.PWTSALESADM_SAPHX_INTORDERNO_PREFIX)
             {
                 bFunctionCallOK = SalesOrderChange(ref JobObj);
