@@ -1,6 +1,7 @@
 -- Configuration rows that AppSettings.ReadAppSettings reads; setup.sh puts the work folder in
 -- place of @WORKDIR@. Every member but 15 must be there. Folders end with '/', because file
--- names are appended to them.
+-- names are appended to them. Member 15, the decimal sign, is left out: with none, values keep
+-- their '.', which the culture here reads.
 DELETE FROM PWTSAPCOMSERVADMCONFIG;
 INSERT INTO PWTSAPCOMSERVADMCONFIG (MEMBERNUMBER, CONFIGENTRY) VALUES
  ( 1, '@WORKDIR@/submit/'),    -- IDoc files to send
@@ -14,7 +15,6 @@ INSERT INTO PWTSAPCOMSERVADMCONFIG (MEMBERNUMBER, CONFIGENTRY) VALUES
  (12, 'COMM_USER'),            -- SAP user
  (13, 'secret'),               -- SAP password
  (14, 'false'),                -- SAP trace, on only for 'true'
- (15, ','),                    -- decimal sign (optional)
  (17, '-aPWT'),                -- tRFC program id
  (18, '-glocalhost'),          -- tRFC gateway host
  (19, '-xsapgw00'),            -- tRFC gateway service

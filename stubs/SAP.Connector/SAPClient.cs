@@ -95,7 +95,7 @@ namespace SAP.Connector
             }
             SAPSystemFolder.AppendLine("calls.log", strLine);
 
-            XmlDocument response = SAPSystemFolder.ReadResponse(rfcMethod.AbapName);
+            XmlDocument response = SAPSystemFolder.ReadResponse(rfcMethod.AbapName, SAPSystemFolder.CountCalls(rfcMethod.AbapName));
             List<object> results = new List<object>();
             foreach (ParameterInfo parameter in parameters)
             {
@@ -113,6 +113,8 @@ namespace SAP.Connector
                     else
                         value = Activator.CreateInstance(type);
                 }
+                if (found || parameter.IsOut)
+                    SAPSystemFolder.FillEmptyTexts(value);
                 results.Add(value);
             }
             return results.ToArray();

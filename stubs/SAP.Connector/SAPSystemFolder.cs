@@ -7,6 +7,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
@@ -83,16 +84,71 @@ namespace SAP.Connector
         }
 
         /// <summary>
-        /// Reads the response file of a function, or null when the folder has none.
+        /// Reads the response file of the nCall-th call of a function, &lt;ABAPNAME&gt;.&lt;nCall&gt;.xml,
+        /// else &lt;ABAPNAME&gt;.xml; null when the folder has neither.
         /// </summary>
-        public static XmlDocument ReadResponse(string strAbapName)
+        public static XmlDocument ReadResponse(string strAbapName, int nCall)
         {
-            string strPath = Path.Combine(RequireFolder(), strAbapName + ".xml");
+            string strPath = Path.Combine(RequireFolder(), strAbapName + "." + nCall + ".xml");
+            if (!File.Exists(strPath))
+                strPath = Path.Combine(RequireFolder(), strAbapName + ".xml");
             if (!File.Exists(strPath))
                 return null;
             XmlDocument doc = new XmlDocument();
             doc.Load(strPath);
             return doc;
+        }
+
+        /// <summary>
+        /// How many calls of the function calls.log holds so far.
+        /// </summary>
+        public static int CountCalls(string strAbapName)
+        {
+            string strPath = Path.Combine(RequireFolder(), "calls.log");
+            int nCount = 0;
+            if (File.Exists(strPath))
+                foreach (string strLine in File.ReadAllLines(strPath))
+                    if (strLine == strAbapName || strLine.StartsWith(strAbapName + " "))
+                        nCount++;
+            return nCount;
+        }
+
+        /// <summary>
+        /// Gives every text field that the answer leaves out its initial value, as the system sends
+        /// every field of a structure or table row: zeros for numeric text, dates and times, else
+        /// an empty text.
+        /// </summary>
+        public static void FillEmptyTexts(object value)
+        {
+            if (value is SAPTable)
+            {
+                foreach (object row in (SAPTable)value)
+                    FillEmptyTexts(row);
+            }
+            else if (value is SAPStructure)
+            {
+                foreach (PropertyInfo property in value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                    if (property.PropertyType == typeof(string) && property.CanRead && property.CanWrite
+                        && property.GetIndexParameters().Length == 0 && property.GetValue(value, null) == null)
+                        property.SetValue(value, InitialText((RfcFieldAttribute)Attribute.GetCustomAttribute(property, typeof(RfcFieldAttribute))), null);
+            }
+        }
+
+        private static string InitialText(RfcFieldAttribute field)
+        {
+            if (field == null)
+                return "";
+            switch (field.RfcType)
+            {
+                case RFCTYPE.RFCTYPE_NUM:
+                    return new string('0', field.Length);
+                case RFCTYPE.RFCTYPE_DATE:
+                    return "00000000";
+                case RFCTYPE.RFCTYPE_TIME:
+                    return "000000";
+                default:
+                    return "";
+            }
         }
 
         /// <summary>

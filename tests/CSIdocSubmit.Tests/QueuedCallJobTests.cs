@@ -61,24 +61,29 @@ public class QueuedCallJobTests
     }
 
     [Fact]
-    public void Run_ChecksTheFolderAndTheTemplateAndKeepsTheFolderNumber()
+    public void Run_CopiesTheTemplateIntoANewFolderAndKeepsTheFolderNumber()
     {
         JobRun run = new JobRun();
-        // The stand-in gives every existence check the same answer: "not there" lets the folder
-        // number pass and stops at the template, before the copy.
-        run.Response("BAPI_DOCUMENT_EXISTENCECHECK", "<Return0><NUMBER>000</NUMBER><MESSAGE>not found</MESSAGE></Return0>");
+        // Three existence checks: the folder is not there yet, the template is, then the folder is.
+        run.Response("BAPI_DOCUMENT_EXISTENCECHECK.1", "<Return0><NUMBER>000</NUMBER><MESSAGE>not found</MESSAGE></Return0>");
+        run.Response("BAPI_DOCUMENT_EXISTENCECHECK.2", "<Documentexists>X</Documentexists>");
+        run.Response("Z_DMS_FOLDER_COPY", "<Return0><BAPIRET2><NUMBER>000</NUMBER><MESSAGE>copied</MESSAGE></BAPIRET2></Return0>");
+        run.Response("BAPI_DOCUMENT_EXISTENCECHECK.3", "<Documentexists>X</Documentexists><Return0><NUMBER>000</NUMBER><MESSAGE>exists</MESSAGE></Return0>");
         JobRun.AddJob(211, 20, "MESTYPE, BAPIFUNCPARAM1", "Z_CreateLifebook", "100000000001||100000000777");
 
         run.Host("run");
 
         var job = JobRun.Job(211);
         Assert.Equal(4, job["NEXTACTIONTYPE"]);
-        Assert.Equal("0 : not found", job["STATUSIDEXTTEXT"]);
+        Assert.Equal("0 : exists", job["STATUSIDEXTTEXT"]);
         Assert.Equal("100000000777", job["IDOCREADEVENTKEY"]);
         Assert.Equal(JobRun.Today, Convert.ToInt64(job["DATESUBMIT"]));
-        Assert.Equal(new[] {
-            "BAPI_DOCUMENT_EXISTENCECHECK Documentnumber=100000000777 Documentpart=000 Documenttype=ZEF Documentversion=00",
-            "BAPI_DOCUMENT_EXISTENCECHECK Documentnumber=100000000001 Documentpart=000 Documenttype=ZES Documentversion=00" }, run.Calls());
+        string[] calls = run.Calls();
+        Assert.Equal("BAPI_DOCUMENT_EXISTENCECHECK Documentnumber=100000000777 Documentpart=000 Documenttype=ZEF Documentversion=00", calls[0]);
+        Assert.Equal("BAPI_DOCUMENT_EXISTENCECHECK Documentnumber=100000000001 Documentpart=000 Documenttype=ZES Documentversion=00", calls[1]);
+        Assert.StartsWith("Z_DMS_FOLDER_COPY D_Documentnumber=100000000001 ", calls[2]);
+        Assert.Contains(" N_Documentnumber=100000000777 ", calls[2]);
+        Assert.Equal(new[] { "BAPI_DOCUMENT_EXISTENCECHECK", "BAPI_TRANSACTION_COMMIT" }, calls.Skip(3).Select(line => line.Split(' ')[0]));
     }
 
     [Fact]
@@ -158,7 +163,7 @@ public class QueuedCallJobTests
         Assert.Contains("Documentnumber=200000000010 Documentpart=000 Documenttype=ZEF", calls[2]);
         // The entry of part 002 keeps its rows and gets the folder appended.
         Assert.Contains("Documentnumber=200000000012 Documentpart=002 Documenttype=ZEF", calls[5]);
-        Assert.Contains("<DOCUMENTNUMBER>200000000012</DOCUMENTNUMBER><DOCUMENTPART>002</DOCUMENTPART><DOCUMENTVERSION>00</DOCUMENTVERSION>" +
+        Assert.Matches("<DOCUMENTNUMBER>200000000012</DOCUMENTNUMBER><DOCUMENTPART>002</DOCUMENTPART><DOCUMENTVERSION>00</DOCUMENTVERSION>[^/]*(<[A-Z_]+ />|<[A-Z_]+>[^<]*</[A-Z_]+>)*" +
             "</BAPI_DOC_STRUCTURE><BAPI_DOC_STRUCTURE><DOCUMENTTYPE>ZEF</DOCUMENTTYPE><DOCUMENTNUMBER>100000000777</DOCUMENTNUMBER>", calls[5]);
         Assert.Contains("Documentnumber=100000000777 Documentpart=000 Documenttype=ZEF", calls[6]);
         Assert.Contains("Documentnumber=100000000777 Documentpart=000 Documenttype=ZEF", calls[7]);
