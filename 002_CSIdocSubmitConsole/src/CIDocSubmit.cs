@@ -611,7 +611,7 @@ namespace CSIdocSubmitConsole
 
         /// <summary>
         /// Runs one function call built from strEventOptionList on a fresh JobEntry, with no job
-        /// row read or written, and returns the call's status text in strResult. The bapiSubmit
+        /// row written, and returns the call's status text in strResult. The bapiSubmit
         /// connection is opened on every call. strResult is left untouched when the connect or the
         /// call fails, and false is returned.
         /// </summary>
@@ -627,6 +627,7 @@ namespace CSIdocSubmitConsole
             
             myDBAccessIDocReceiver = new DBAccessIDocReceiver();
             myDBAccessIDocReceiver.SetAppSettingsConfigObjRef(this.appSettingsConfig);
+            myDBAccessIDocReceiver.ConnectToData();
 
             if (this.bapiSubmit.SAPOpenConnection() == true)
             {
@@ -657,6 +658,7 @@ namespace CSIdocSubmitConsole
             }
 
         ExitFunction:
+            myDBAccessIDocReceiver.DisonnectToData();
             return bSuccess;
         }
     }
