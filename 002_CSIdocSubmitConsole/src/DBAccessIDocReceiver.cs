@@ -1056,7 +1056,7 @@ namespace CSIdocSubmitConsole
                 return bRetVal;
             }
 
-            OdbcCommand objCommand = new OdbcCommand("SELECT * FROM PWT2000COMSERVEVENTSTATCTRL where LFN_PWT2000COMSERVEVENT = " +
+            OdbcCommand objCommand = new OdbcCommand("SELECT * FROM PWT2000COMSERVEVENT where LFN_PWT2000COMSERVEVENT = " +
                                                         lJobEntryId.ToString() + " and DELFLAG = 0;", Conn);
             OdbcDataReader SqlReader;
 
