@@ -162,21 +162,13 @@ public class DirectCallTests
         Assert.StartsWith("BAPI_CUSTOMER_GETDETAIL2 Companycode=0016 Customerno=0000004711 ", run.Calls().Single());
     }
 
-    private static void AddStagedRow(long lKey, string strIdent, long lIdx, long lParentIdx, params string[] values)
-    {
-        string strNames = string.Concat(values.Select((v, i) => ", STRVALUE" + (i + 1)));
-        JobRun.Exec("INSERT INTO APPJOBENTRYADDDATA (LFN_APPJOBENTRYADDDATA, LFN_APPJOBENTRY, DATARECORDTYPEIDENT, DATARECORDIDX, PARENTDATARECORDIDX" + strNames +
-            ") VALUES (?, 0, ?, ?, ?" + string.Concat(values.Select(v => ", ?")) + ")",
-            new object[] { lKey, strIdent, lIdx, lParentIdx }.Concat(values).ToArray());
-    }
-
     [Fact]
     public void SalesOrder_ChangesTheOrderFromTheStagedRowsOfJobZero()
     {
         JobRun run = new JobRun();
-        AddStagedRow(101, "BAPI_ZSDCREATE_HEADER", 1, 0, "TA", "1000", "10", "00", "", "", "", "", "", "", "", "", "", "0000012345");
-        AddStagedRow(102, "BAPI_ZSDCREATE_ITEMS", 2, 1, "000010", "2", "ST", "TAN", "MAT1");
-        AddStagedRow(103, "BAPI_ZSDCREATE_ITEMS", 3, 1, "000020", "5", "ST", "TAN", "MAT2");
+        JobRun.Stage(0, 1, 0, "BAPI_ZSDCREATE_HEADER", "TA", "1000", "10", "00", "", "", "", "", "", "", "", "", "", "0000012345");
+        JobRun.Stage(0, 2, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1");
+        JobRun.Stage(0, 3, 1, "BAPI_ZSDCREATE_ITEMS", "000020", "5", "ST", "TAN", "MAT2");
         run.Response("SD_SALESDOCUMENT_CHANGE", "<Return0>" + Rows("BAPIRET2", "<TYPE>S</TYPE><MESSAGE>Order saved</MESSAGE>",
             "<TYPE>I</TYPE><MESSAGE>Item changed</MESSAGE>") + "</Return0>");
         run.Response("ZSD_SALES_TEXTS_SAVE", "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Texts saved</MESSAGE></BAPIRET2></Return0>");
@@ -194,9 +186,9 @@ public class DirectCallTests
     public void OrderBom_CreatesTheBomFromTheStagedRowsOfJobZero()
     {
         JobRun run = new JobRun();
-        AddStagedRow(104, "BAPI_ORDBOMCREATE_HEADER", 1, 0, "0000012345", "000010", "MAT1", "0016", "1");
-        AddStagedRow(105, "BAPI_ORDBOMCREATE_ITEMS", 2, 1, "0010", "COMP1", "2");
-        AddStagedRow(106, "BAPI_ORDBOMCREATE_ITEMS", 3, 1, "0020", "COMP2", "3");
+        JobRun.Stage(0, 1, 0, "BAPI_ORDBOMCREATE_HEADER", "0000012345", "000010", "MAT1", "0016", "1");
+        JobRun.Stage(0, 2, 1, "BAPI_ORDBOMCREATE_ITEMS", "0010", "COMP1", "2");
+        JobRun.Stage(0, 3, 1, "BAPI_ORDBOMCREATE_ITEMS", "0020", "COMP2", "3");
         run.Response("CSAP_ORD_BOM_CREATE", "<Bom_No>00000123</Bom_No><Fl_Warning>W</Fl_Warning>");
 
         Assert.Equal("00000123W00000123", Call(run, "DIRECT;Bapi_CSAP_ORD_BOM_CREATE"));

@@ -98,6 +98,18 @@ public class JobRun
             new object[] { lKey, lNextActionType, 0, 0 }.Concat(values).ToArray());
     }
 
+    /// <summary>
+    /// Inserts one staged row for a job; its key is the job key times 100 plus its record index.
+    /// </summary>
+    public static void Stage(long lJob, int nIdx, int nParent, string strIdent, params string[] values)
+    {
+        string strColumns = "LFN_APPJOBENTRYADDDATA, LFN_APPJOBENTRY, DATARECORDIDX, PARENTDATARECORDIDX, DATARECORDTYPEIDENT";
+        for (int i = 1; i <= values.Length; i++)
+            strColumns += ", STRVALUE" + i;
+        Exec("INSERT INTO APPJOBENTRYADDDATA (" + strColumns + ") VALUES (" + string.Join(", ", Enumerable.Repeat("?", 5 + values.Length)) + ")",
+            new object[] { lJob * 100 + nIdx, lJob, nIdx, nParent, strIdent }.Concat(values).ToArray());
+    }
+
     public static Dictionary<string, object> Job(long lKey)
     {
         return Row("SELECT * FROM PWT2000COMSERVEVENT WHERE LFN_PWT2000COMSERVEVENT = ?", lKey);

@@ -3,21 +3,9 @@ using Xunit;
 
 public class StagedDataJobTests
 {
-    /// <summary>
-    /// Inserts one staged row for a job; its key is the job key times 100 plus its record index.
-    /// </summary>
-    private static void Stage(long lJob, int nIdx, int nParent, string strIdent, params string[] values)
-    {
-        string strColumns = "LFN_APPJOBENTRYADDDATA, LFN_APPJOBENTRY, DATARECORDIDX, PARENTDATARECORDIDX, DATARECORDTYPEIDENT";
-        for (int i = 1; i <= values.Length; i++)
-            strColumns += ", STRVALUE" + i;
-        JobRun.Exec("INSERT INTO APPJOBENTRYADDDATA (" + strColumns + ") VALUES (" + string.Join(", ", Enumerable.Repeat("?", 5 + values.Length)) + ")",
-            new object[] { lJob * 100 + nIdx, lJob, nIdx, nParent, strIdent }.Concat(values).ToArray());
-    }
-
     private static void StageOrderHeader(long lJob, string strOrderNumber)
     {
-        Stage(lJob, 1, 0, "BAPI_ZSDCREATE_HEADER", "TA", "1000", "10", "00", "20240315", "", "", "", "", "", "", "", "", strOrderNumber);
+        JobRun.Stage(lJob, 1, 0, "BAPI_ZSDCREATE_HEADER", "TA", "1000", "10", "00", "20240315", "", "", "", "", "", "", "", "", strOrderNumber);
     }
 
     private const string MaterialAnswer =
@@ -41,12 +29,12 @@ public class StagedDataJobTests
             "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Order saved</MESSAGE></BAPIRET2></Return0>");
         JobRun.AddJob(101, 20, "MESTYPE", "Bapi_ZSD_SALESDOCUMENT_CREATE");
         StageOrderHeader(101, "BELRABEX0042");
-        Stage(101, 2, 1, "BAPI_ZSDCREATE_PARTNERS", "AG", "0000104711");
-        Stage(101, 3, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1");
-        Stage(101, 4, 1, "BAPI_ZSDCREATE_ITEMS", "000020", "3", "ST", "TAN", "MAT2");
-        Stage(101, 5, 1, "BAPI_ZSDCREATE_CONDITIONS", "000010", "ZPR0", "12500");
-        Stage(101, 6, 1, "BAPI_ZSDCREATE_CONDITIONS", "000020", "ZPR0", "5000");
-        Stage(101, 7, 1, "BAPI_ZSDCREATE_SCHEDULES", "000010", "2000");
+        JobRun.Stage(101, 2, 1, "BAPI_ZSDCREATE_PARTNERS", "AG", "0000104711");
+        JobRun.Stage(101, 3, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1");
+        JobRun.Stage(101, 4, 1, "BAPI_ZSDCREATE_ITEMS", "000020", "3", "ST", "TAN", "MAT2");
+        JobRun.Stage(101, 5, 1, "BAPI_ZSDCREATE_CONDITIONS", "000010", "ZPR0", "12500");
+        JobRun.Stage(101, 6, 1, "BAPI_ZSDCREATE_CONDITIONS", "000020", "ZPR0", "5000");
+        JobRun.Stage(101, 7, 1, "BAPI_ZSDCREATE_SCHEDULES", "000010", "2000");
 
         Assert.Equal(0, run.Host("run"));
 
@@ -75,15 +63,15 @@ public class StagedDataJobTests
         run.Response("ZSD_SALES_TEXTS_SAVE", "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Texts saved</MESSAGE></BAPIRET2></Return0>");
         JobRun.AddJob(102, 12, "MESTYPE", "Bapi_ZSD_SALESDOCUMENT_CREATEINITIAL");
         StageOrderHeader(102, "0000012345");
-        Stage(102, 2, 1, "BAPI_ZSDCREATE_MODULETEXTHEADER", "", "", "0001", "D", "DE");
-        Stage(102, 3, 2, "BAPI_ZSDCREATE_MODULETEXTLINES", "*", "Header line 1");
-        Stage(102, 4, 2, "BAPI_ZSDCREATE_MODULETEXTLINES", "", "Header line 2");
-        Stage(102, 5, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1", "", "", "", "", "", "", "A", "B", "C");
-        Stage(102, 6, 1, "BAPI_ZSDCREATE_ITEMS", "000020", "3", "ST", "TAN", "MAT2");
-        Stage(102, 7, 5, "BAPI_ZSDCREATE_MODULETEXTHEADER", "", "", "0002", "E", "EN");
-        Stage(102, 8, 7, "BAPI_ZSDCREATE_MODULETEXTLINES", "*", "Item line");
-        Stage(102, 9, 1, "BAPI_ZSDCREATE_CONDITIONS", "000010", "ZPR0", "12500");
-        Stage(102, 10, 1, "BAPI_ZSDCREATE_CONDITIONSZCOS", "000020", "ZCOS", "3000");
+        JobRun.Stage(102, 2, 1, "BAPI_ZSDCREATE_MODULETEXTHEADER", "", "", "0001", "D", "DE");
+        JobRun.Stage(102, 3, 2, "BAPI_ZSDCREATE_MODULETEXTLINES", "*", "Header line 1");
+        JobRun.Stage(102, 4, 2, "BAPI_ZSDCREATE_MODULETEXTLINES", "", "Header line 2");
+        JobRun.Stage(102, 5, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1", "", "", "", "", "", "", "A", "B", "C");
+        JobRun.Stage(102, 6, 1, "BAPI_ZSDCREATE_ITEMS", "000020", "3", "ST", "TAN", "MAT2");
+        JobRun.Stage(102, 7, 5, "BAPI_ZSDCREATE_MODULETEXTHEADER", "", "", "0002", "E", "EN");
+        JobRun.Stage(102, 8, 7, "BAPI_ZSDCREATE_MODULETEXTLINES", "*", "Item line");
+        JobRun.Stage(102, 9, 1, "BAPI_ZSDCREATE_CONDITIONS", "000010", "ZPR0", "12500");
+        JobRun.Stage(102, 10, 1, "BAPI_ZSDCREATE_CONDITIONSZCOS", "000020", "ZCOS", "3000");
 
         Assert.Equal(0, run.Host("run"));
 
@@ -129,9 +117,9 @@ public class StagedDataJobTests
         JobRun run = new JobRun();
         run.Response("CSAP_ORD_BOM_CREATE", "<Bom_No>00001234</Bom_No><Fl_Warning>W</Fl_Warning>");
         JobRun.AddJob(201, 20, "MESTYPE", "Bapi_CSAP_ORD_BOM_CREATE");
-        Stage(201, 1, 0, "BAPI_ORDBOMCREATE_HEADER", "0000012345", "000010", "MAT1", "0016", "1");
-        Stage(201, 2, 1, "BAPI_ORDBOMCREATE_ITEMS", "0010", "COMP1", "2");
-        Stage(201, 3, 1, "BAPI_ORDBOMCREATE_ITEMS", "0020", "COMP2", "5");
+        JobRun.Stage(201, 1, 0, "BAPI_ORDBOMCREATE_HEADER", "0000012345", "000010", "MAT1", "0016", "1");
+        JobRun.Stage(201, 2, 1, "BAPI_ORDBOMCREATE_ITEMS", "0010", "COMP1", "2");
+        JobRun.Stage(201, 3, 1, "BAPI_ORDBOMCREATE_ITEMS", "0020", "COMP2", "5");
 
         Assert.Equal(0, run.Host("run"));
 
@@ -153,14 +141,14 @@ public class StagedDataJobTests
         JobRun run = new JobRun();
         run.Response("CSAP_ORD_BOM_CREATE", "<Bom_No>0</Bom_No>");
         JobRun.AddJob(202, 20, "MESTYPE", "Bapi_CSAP_ORD_BOM_CREATE");
-        Stage(202, 1, 0, "BAPI_ORDBOMCREATE_HEADER", "0000012345", "000010", "MAT1", "0016", "1");
-        Stage(202, 2, 1, "BAPI_ORDBOMCREATE_ITEMS", "0010", "KEEP");
-        Stage(202, 3, 9, "BAPI_ORDBOMCREATE_ITEMS", "0020", "OTHERPARENT");
-        Stage(202, 4, 1, "BAPI_ZSDCREATE_ITEMS", "0030", "OTHERSECTION");
-        Stage(202, 5, 1, "bapi_ordbomcreate_items", "0040", "OTHERCASE");
-        Stage(202, 6, 1, "BAPI_ORDBOMCREATE_ITEMS", "0050", "DELETED");
+        JobRun.Stage(202, 1, 0, "BAPI_ORDBOMCREATE_HEADER", "0000012345", "000010", "MAT1", "0016", "1");
+        JobRun.Stage(202, 2, 1, "BAPI_ORDBOMCREATE_ITEMS", "0010", "KEEP");
+        JobRun.Stage(202, 3, 9, "BAPI_ORDBOMCREATE_ITEMS", "0020", "OTHERPARENT");
+        JobRun.Stage(202, 4, 1, "BAPI_ZSDCREATE_ITEMS", "0030", "OTHERSECTION");
+        JobRun.Stage(202, 5, 1, "bapi_ordbomcreate_items", "0040", "OTHERCASE");
+        JobRun.Stage(202, 6, 1, "BAPI_ORDBOMCREATE_ITEMS", "0050", "DELETED");
         JobRun.Exec("UPDATE APPJOBENTRYADDDATA SET DELFLAG = 1 WHERE LFN_APPJOBENTRYADDDATA = 20206");
-        Stage(203, 7, 1, "BAPI_ORDBOMCREATE_ITEMS", "0060", "OTHERJOB");
+        JobRun.Stage(203, 7, 1, "BAPI_ORDBOMCREATE_ITEMS", "0060", "OTHERJOB");
 
         run.Host("run");
 
@@ -178,9 +166,9 @@ public class StagedDataJobTests
         JobRun run = new JobRun();
         run.Response("ZSD_CUSTOMER_MAINTAIN_ALL", "<E_Kunnr>0000104711</E_Kunnr><T_Xknvk><FKNVK><Parnr>0000005002</Parnr></FKNVK></T_Xknvk>");
         JobRun.AddJob(301, 20, "MESTYPE", "Bapi_ZSD_CUSTOMER_MAINTAIN_ALL");
-        Stage(301, 1, 0, "BAPI_ZSDCUSTOMERMA_KNA1", "Z001", "Muster GmbH", "", "Berlin", "10115");
-        Stage(301, 2, 1, "BAPI_ZSDCUSTOMERMA_KNVV", "1000", "10", "00", "EXW");
-        Stage(301, 3, 1, "BAPI_ZSDCUSTOMERMA_KNB1", "140000", "Z030", "1000", "1");
+        JobRun.Stage(301, 1, 0, "BAPI_ZSDCUSTOMERMA_KNA1", "Z001", "Muster GmbH", "", "Berlin", "10115");
+        JobRun.Stage(301, 2, 1, "BAPI_ZSDCUSTOMERMA_KNVV", "1000", "10", "00", "EXW");
+        JobRun.Stage(301, 3, 1, "BAPI_ZSDCUSTOMERMA_KNB1", "140000", "Z030", "1000", "1");
 
         Assert.Equal(0, run.Host("run"));
 
@@ -311,10 +299,10 @@ public class StagedDataJobTests
         JobRun run = new JobRun();
         // No header row for the order.
         JobRun.AddJob(121, 20, "MESTYPE", "Bapi_ZSD_SALESDOCUMENT_CREATE");
-        Stage(121, 2, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1");
+        JobRun.Stage(121, 2, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT1");
         // A customer header without its sales area row.
         JobRun.AddJob(321, 20, "MESTYPE", "Bapi_ZSD_CUSTOMER_MAINTAIN_ALL");
-        Stage(321, 1, 0, "BAPI_ZSDCUSTOMERMA_KNA1", "Z002", "Muster GmbH");
+        JobRun.Stage(321, 1, 0, "BAPI_ZSDCUSTOMERMA_KNA1", "Z002", "Muster GmbH");
         // An empty field list.
         JobRun.AddJob(721, 20, "MESTYPE, BAPIFUNCPARAM1", "Bapi_Material_GetMemberRequested", "x;x;4347101;0016-0016-10-1000-0016||");
 
