@@ -8,7 +8,7 @@ INSERT INTO PWTSAPCOMSERVADMCONFIG (MEMBERNUMBER, CONFIGENTRY) VALUES
  ( 5, '@WORKDIR@/receive/'),   -- receive folder
  ( 6, '@WORKDIR@/docs/'),      -- document folder
  ( 7, '@WORKDIR@/exchange/'),  -- exchange folder, where documents are staged
- ( 8, '@WORKDIR@/docs/'),      -- document folder as the SAP system sees it
+ ( 8, '@WORKDIR@/exchange/'),  -- exchange folder as the SAP system sees it
  ( 9, 'TST'),                  -- SAP system ident, a row of PWTSAPCLIENTPARTNERCONFIG
  (10, 'TESTDEST'),             -- SAP logon destination
  (11, 'DE'),                   -- SAP logon language

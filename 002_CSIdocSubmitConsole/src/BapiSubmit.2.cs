@@ -250,11 +250,11 @@ namespace CSIdocSubmitConsole
                                                 docKeyBomTemplateByIDoc_DocOrdFileName = GlobConstDef.GetStringPart(ref docKeyBomFolderByParentJobDel, GlobConstDef.BELRABEX2000_DELIMETER_DATAPARTFIELD, 5);
 
                                                 // link the folder to the equipment
-                                                if (bomDefaultTemplateDocumentnumber != "")
+                                                if (docObjectKeyByIdoc != "")
                                                 {
                                                     docObjectLinksToAttachRow = (BAPI_DOC_DRAD)docObjectLinksToAttach.CreateNewRow();
                                                     docObjectLinksToAttachRow.Objecttype = "EQUI";
-                                                    docObjectLinksToAttachRow.Objectkey = bomDefaultTemplateDocumentnumber;
+                                                    docObjectLinksToAttachRow.Objectkey = docObjectKeyByIdoc;
                                                     docObjectLinksToAttach.Add(docObjectLinksToAttachRow);
                                                 }
 

@@ -1176,7 +1176,6 @@ namespace CSIdocSubmitConsole
                         AddToResultStringbyCond(ref sResultValue, rowBAPI_MARA.ToString(), ";", rowBAPI_MARA.ToString(), ref MatGroupList);
 
                         AddToResultStringbyCond(ref sResultValue, rowBAPI_MARA.Material, ";", "Clientdata.Material", ref MatGroupList);
-                        AddToResultStringbyCond(ref sResultValue, rowBAPI_MARA.Material, ";", "Clientdata.Material", ref MatGroupList);
                         AddToResultStringbyCond(ref sResultValue, rowBAPI_MARA.Created_On, ";", "Clientdata.Created_On", ref MatGroupList);
                         AddToResultStringbyCond(ref sResultValue, rowBAPI_MARA.Created_By, ";", "Clientdata.Created_By", ref MatGroupList);
                         AddToResultStringbyCond(ref sResultValue, rowBAPI_MARA.Last_Chnge, ";", "Clientdata.Last_Chnge", ref MatGroupList);

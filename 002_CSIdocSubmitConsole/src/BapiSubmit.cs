@@ -1192,6 +1192,7 @@ failed:
                     docDescriptionUnitEntry.Description = strDescription;
                     docDescriptionUnitEntry.Language = strLang;
                     docDescriptionUnitEntry.Language_Iso = strCountry;
+                    docDescriptionTable.Add(docDescriptionUnitEntry);
 
                     // The file row gives a fixed storage category and the FTP path from settings
                     // rather than either local folder.

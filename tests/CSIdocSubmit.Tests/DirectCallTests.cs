@@ -109,10 +109,10 @@ public class DirectCallTests
     public void MaterialMembers_ReturnsTheRequestedFieldsInTheirFixedOrder()
     {
         JobRun run = new JobRun();
-        run.Response("BAPI_MATERIAL_GETALL", "<Clientdata><MATL_GROUP>PUMPS</MATL_GROUP></Clientdata>" +
+        run.Response("BAPI_MATERIAL_GETALL", "<Clientdata><MATERIAL>000000000004347101</MATERIAL><MATL_GROUP>PUMPS</MATL_GROUP></Clientdata>" +
             "<Salesdata><PROD_HIER>H100</PROD_HIER></Salesdata><Return0><BAPIRETURN><TYPE>S</TYPE></BAPIRETURN></Return0>");
 
-        Assert.Equal("PUMPS;H100", Call(run, "DIRECT;Bapi_Material_GetMemberRequested;4347101;0016-0016-10-1000-0016||Salesdata.Prod_Hier;Clientdata.Matl_Group"));
+        Assert.Equal("000000000004347101;PUMPS;H100", Call(run, "DIRECT;Bapi_Material_GetMemberRequested;4347101;0016-0016-10-1000-0016||Salesdata.Prod_Hier;Clientdata.Matl_Group;Clientdata.Material"));
         Assert.StartsWith("BAPI_MATERIAL_GETALL Companycode=0016 Distributionchannel=10 Lifovaluationlevel= Material=000000000004347101 Plant=0016 Salesorganisation=1000 ",
             run.Calls().Single());
     }

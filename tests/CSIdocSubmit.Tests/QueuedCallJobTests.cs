@@ -95,7 +95,7 @@ public class QueuedCallJobTests
         run.Response("BAPI_DOCUMENT_CREATE2", "<Documentnumber>100000000900</Documentnumber><Documentpart>000</Documentpart>" +
             "<Documenttype>ZED</Documenttype><Documentversion>00</Documentversion><Return0><NUMBER>000</NUMBER><MESSAGE>created</MESSAGE></Return0>");
         JobRun.AddJob(221, 20, "MESTYPE, BAPIFUNCPARAM1", "Z_CreateLifebook_Doc",
-            "100000000123||||Pruefbericht 4711||4711_report.pdf||PDF||ZED||D||DE||||77||||REL01");
+            "100000000123||||Pruefbericht 4711||4711_report.pdf||PDF||ZED||E||EN||||77||||REL01");
 
         Assert.Equal(0, run.Host("run"));
 
@@ -107,6 +107,7 @@ public class QueuedCallJobTests
         Assert.Equal("BAPI_DOCUMENT_EXISTENCECHECK Documentnumber=100000000123 Documentpart=000 Documenttype=ZEF Documentversion=00", calls[0]);
         Assert.StartsWith("BAPI_DOCUMENT_CREATE2 ", calls[1]);
         Assert.Contains("<DOCUMENTTYPE>ZED</DOCUMENTTYPE>", calls[1]);
+        Assert.Contains("<Documentdescriptions><BAPI_DOC_DRAT><LANGUAGE>E</LANGUAGE><LANGUAGE_ISO>EN</LANGUAGE_ISO><DESCRIPTION>Pruefbericht 4711</DESCRIPTION>", calls[1]);
         Assert.Contains("<DOCPATH>" + JobRun.Config(8) + "</DOCPATH><DOCFILE>4711_report.pdf</DOCFILE>", calls[1]);
         Assert.Contains("<OBJECTKEY>REL01</OBJECTKEY>", calls[1]);
         Assert.Equal("BAPI_TRANSACTION_COMMIT", calls[2]);
@@ -148,7 +149,7 @@ public class QueuedCallJobTests
         JobRun run = new JobRun();
         StructureAnswers(run);
         JobRun.AddJob(231, 20, "MESTYPE, BAPIFUNCPARAM1", "Z_CreateLifebook_StructEntry",
-            "200000000010||002||ZEF||00||template.pdf||||||||||||100000000777,000,ZEF,00,folder");
+            "200000000010||002||ZEF||00||template.pdf||000000000010004711||||||||||100000000777,000,ZEF,00,folder");
 
         Assert.Equal(0, run.Host("run"));
 
@@ -167,7 +168,7 @@ public class QueuedCallJobTests
             "</BAPI_DOC_STRUCTURE><BAPI_DOC_STRUCTURE><DOCUMENTTYPE>ZEF</DOCUMENTTYPE><DOCUMENTNUMBER>100000000777</DOCUMENTNUMBER>", calls[5]);
         Assert.Contains("Documentnumber=100000000777 Documentpart=000 Documenttype=ZEF", calls[6]);
         Assert.Contains("Documentnumber=100000000777 Documentpart=000 Documenttype=ZEF", calls[7]);
-        Assert.Contains("<OBJECTTYPE>EQUI</OBJECTTYPE>", calls[7]);
+        Assert.Contains("<OBJECTTYPE>EQUI</OBJECTTYPE><OBJECTKEY>000000000010004711</OBJECTKEY>", calls[7]);
     }
 
     [Fact]
@@ -176,7 +177,7 @@ public class QueuedCallJobTests
         JobRun run = new JobRun();
         StructureAnswers(run);
         JobRun.AddJob(230, 4, "TRANSFERSTATE, IDOCREADEVENTKEY", 3, "100000000900,000,ZED,00,77");
-        JobRun.AddJob(232, 20, "MESTYPE, BAPIFUNCPARAM1, JOBIDTODOBEFORE", "Z_CreateLifebook_StructEntry", "200000000010||001", 230);
+        JobRun.AddJob(232, 20, "MESTYPE, BAPIFUNCPARAM1, JOBIDTODOBEFORE", "Z_CreateLifebook_StructEntry", "200000000010||001||||||||000000000010004711", 230);
 
         run.Host("run");
 
