@@ -310,8 +310,13 @@ internal partial class Module
 
     public unsafe static void DeleteServiceProxy(CServiceProxyInterface* instance)
     {
-        // This calls the native delete directly; FreeSubmitHandle and FreeReceiveHandle are not
-        // called here.
+        // The GC handles at offsets 4 and 8 are released with FreeSubmitHandle and
+        // FreeReceiveHandle before the native delete frees the block.
+        if (instance != null)
+        {
+            FreeSubmitHandle((p*)((nint)instance + 4));
+            FreeReceiveHandle((q*)((nint)instance + 8));
+        }
         delete(instance);
     }
 }

@@ -58,7 +58,8 @@ public class BridgeTests
         Module.FreeSubmitHandle((p*)((nint)r + 4));
         Assert.Equal(0, *(int*)((nint)r + 4));
         Assert.Throws<InvalidOperationException>(() => Module.FreeSubmitHandle((p*)((nint)r + 4)));
-        Module.DeleteServiceProxy((CServiceProxyInterface*)r);
+        Module.FreeReceiveHandle((q*)((nint)r + 8));
+        Module.delete(r);
     }
 
     private static unsafe string Text(std.b* r)
