@@ -1029,7 +1029,7 @@ namespace CSIdocSubmitConsole
         /// RFC NUM with three digits but exposed as a decimal. Only whole values from 0 to 999 fit
         /// three-digit numeric text; a fraction such as 0.5 or a value such as 1000 does not.
         /// </summary>
-        [SAP.Connector.RfcFieldAttribute(AbapName="MAX_DEV_PE", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_NUM, Length=3, Length2=5)]
+        [SAP.Connector.RfcFieldAttribute(AbapName="MAX_DEV_PE", RfcType=SAP.Connector.RFCTYPE.RFCTYPE_NUM, Length=3, Length2=6)]
         public decimal Max_Dev_Pe
         {
             get
