@@ -6,7 +6,8 @@
  * GlobConstDef.GetStringPart and StringToArray, checks that BelrabexSapBapiProxy1's connection is
  * open, calls the proxy and flattens the returned tables into delimited text. On a completed call
  * the handler sets status id, status text, submit date and the next action CHECKSAPPROCESSSTATE on
- * the job; a caught exception returns false before any of those fields are written.
+ * the job; a caught exception in ChangeOrderData returns false before any of those fields are
+ * written, while the other handlers store the exception text on the job and return false.
  */
 using System;
 using SAP.Connector;
@@ -699,8 +700,8 @@ namespace CSIdocSubmitConsole
 			}
 			catch(SAP.Connector.RfcCommunicationException e)   // Communication Exceptions
 			{
-				// Exceptions build a message but return false before the job is updated, so the
-				// composed text is not stored.
+				// Exceptions build a message and leave ret false, so the composed text is
+				// stored on the job below.
 				if (sErrorMessage.Length==0)
 				{
 					sErrorMessage = e.ToString();
@@ -710,7 +711,6 @@ namespace CSIdocSubmitConsole
 					sErrorMessage = sErrorMessage + ", " + e.ToString();
 				}
                 ret = false;
-				return ret;
 			}
 			catch(SAP.Connector.RfcLogonException e1)  // Logon Exceptions
 			{
@@ -723,7 +723,6 @@ namespace CSIdocSubmitConsole
 					sErrorMessage = sErrorMessage + ", " + e1.ToString();
 				}
                 ret = false;
-				return ret;
 			}
 			catch(Exception e2) // General Exception
 			{
@@ -736,7 +735,6 @@ namespace CSIdocSubmitConsole
 					sErrorMessage = sErrorMessage + ", " + e2.ToString();
 				}
                 ret = false;
-				return ret;
 			}
             // The external status id holds the number of MDEZ rows, so zero means the call
             // returned no such rows.
@@ -966,7 +964,7 @@ namespace CSIdocSubmitConsole
 			}
 			catch(SAP.Connector.RfcCommunicationException e)   // Communication Exceptions
 			{
-				// Exceptions build a message but return false before the job is updated.
+				// Exceptions build a message and leave ret false; the job is updated below.
 				if (sErrorMessage.Length==0)
 				{
 					sErrorMessage = e.ToString();
@@ -976,7 +974,6 @@ namespace CSIdocSubmitConsole
 					sErrorMessage = sErrorMessage + ", " + e.ToString();
 				}
                 ret = false;
-				return ret;
 			}
 			catch(SAP.Connector.RfcLogonException e1)  // Logon Exceptions
 			{
@@ -989,7 +986,6 @@ namespace CSIdocSubmitConsole
 					sErrorMessage = sErrorMessage + ", " + e1.ToString();
 				}
                 ret = false;
-				return ret;
 			}
 			catch(Exception e2) // General Exception
 			{
@@ -1002,7 +998,6 @@ namespace CSIdocSubmitConsole
 					sErrorMessage = sErrorMessage + ", " + e2.ToString();
 				}
                 ret = false;
-				return ret;
 			}
             // The external status id is the number of component rows returned.
             JobObj.m_lStatusIdExt = Convert.ToInt32(STPOXTable.Count);
@@ -1207,7 +1202,7 @@ namespace CSIdocSubmitConsole
                 }
                 catch (SAP.Connector.RfcCommunicationException e)   // Communication Exceptions
                 {
-                    // Exceptions build a message but return false before the job is updated, so
+                    // Exceptions build a message, store it on the job and return false, so
                     // nothing below runs.
                     if (sErrorMessage.Length == 0)
                     {
@@ -1218,6 +1213,10 @@ namespace CSIdocSubmitConsole
                         sErrorMessage = sErrorMessage + ", " + e.ToString();
                     }
                     ret = false;
+                    JobObj.m_lStatusIdExt = Convert.ToInt32(BAPIRETURNTable.Count); // Returnmessage count
+                    JobObj.m_strStatusIdExtText = sErrorMessage;
+                    JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
+                    JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
                     return ret;
                 }
                 catch (SAP.Connector.RfcLogonException e1)  // Logon Exceptions
@@ -1231,6 +1230,10 @@ namespace CSIdocSubmitConsole
                         sErrorMessage = sErrorMessage + ", " + e1.ToString();
                     }
                     ret = false;
+                    JobObj.m_lStatusIdExt = Convert.ToInt32(BAPIRETURNTable.Count); // Returnmessage count
+                    JobObj.m_strStatusIdExtText = sErrorMessage;
+                    JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
+                    JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
                     return ret;
                 }
                 catch (Exception e2) // General Exception
@@ -1244,6 +1247,10 @@ namespace CSIdocSubmitConsole
                         sErrorMessage = sErrorMessage + ", " + e2.ToString();
                     }
                     ret = false;
+                    JobObj.m_lStatusIdExt = Convert.ToInt32(BAPIRETURNTable.Count); // Returnmessage count
+                    JobObj.m_strStatusIdExtText = sErrorMessage;
+                    JobObj.m_odtDateSubmit = GlobConstDef.GetDateLong(DateTime.Today);
+                    JobObj.m_lNextActionType = GlobConstDef.BELRABEX2000_SAPIDOCTRANS_CHECKSAPPROCESSSTATE;
                     return ret;
                 }
                 // The external status id is the count of return rows, the same count that decided
