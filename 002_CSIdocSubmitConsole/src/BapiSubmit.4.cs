@@ -3,8 +3,10 @@
  * number with FillLengthMaterialNumber, and call one BAPI through BelrabexSapBapiProxy1 if its
  * connection is open. Each renders the returned rows as text, joining records with "#~" and fields
  * with " ; ". On normal completion each writes a count, the text or the error, today's submit date
- * and the next action type back into the job; a closed connection or any exception returns false
- * before the job is touched. The two import variants also store each data segment through
+ * and the next action type back into the job; a closed connection or an SAP connector exception
+ * returns false before the job is touched, while other exceptions are written to the job as its
+ * error and the import variants mark it failed. The two import variants also store each data
+ * segment through
  * DbAccessObj.AddEventCommandDataReadBapi, keyed to the job, so the next action can build an IDoc
  * from them. AddToResultStringbyCond is a separate helper that appends a value to a delimited
  * string only when its name passes a filter list.
@@ -20,7 +22,7 @@ namespace CSIdocSubmitConsole
         /// m_strBapiFuncParam, against a fixed class, class type, key date, language and object
         /// table. Success means only that the return table has at least one row; the character and
         /// numeric value rows are rendered either way. Returns false without changing the job when
-        /// the connection is closed or the call throws.
+        /// the connection is closed or the SAP connector throws; other exceptions go to the job.
         /// </summary>
         public bool GetMaterialClassificationData(ref JobEntry JobObj)
         {
@@ -153,8 +155,8 @@ namespace CSIdocSubmitConsole
 
             catch (Exception ex)
             {
-                // Any other exception, including one raised while rendering rows, is handled the
-                // same way; all three handlers return false.
+                // Any other exception, including one raised while rendering rows, is collected the
+                // same way but then written to the job; all three handlers return false.
                 if (strError.Length == 0)
                 {
                     strError += ex.ToString();
@@ -164,11 +166,10 @@ namespace CSIdocSubmitConsole
                     strError += ", " + ex.ToString();
                 }
                 bRet = false;
-                goto Jump;
             }
 
-            // Reached only after a completed call; the status number is the count of BAPI return
-            // messages, not of value rows.
+            // Reached after a completed call or a general exception; the status number is the
+            // count of BAPI return messages, not of value rows.
             JobObj.m_lStatusIdExt = System.Convert.ToInt32(tabReturn.Count);
 
 
@@ -313,7 +314,7 @@ namespace CSIdocSubmitConsole
 
             catch (Exception ex)
             {
-                // Any other exception is handled the same way.
+                // Any other exception is collected the same way, then written to the job.
                 if (strError.Length == 0)
                 {
                     strError += ex.ToString();
@@ -323,7 +324,6 @@ namespace CSIdocSubmitConsole
                     strError += ", " + ex.ToString();
                 }
                 bRet = false;
-                goto Jump;
             }
 
             // Status number is the number of materials found, zero on an empty search.
@@ -353,8 +353,9 @@ namespace CSIdocSubmitConsole
         /// them as segments under the job so GENERATEIDOCFROMBAPI can follow. With bDirectCall the
         /// material, its object data and a job key come from fields 3 to 5 and the job is reloaded
         /// by that key; otherwise fields 1 and 2 hold material and object data and JobObj is used
-        /// as passed. A failed load, closed connection, exception or header-segment write exits
-        /// before the job is updated.
+        /// as passed. A failed load, closed connection or SAP connector exception exits before the
+        /// job is updated; a failed write of one of the four view segments marks the job failed and
+        /// returns false.
         /// </summary>
         public bool GetMaterialDataImportBelrabex(ref JobEntry JobObj, ref DBAccessIDocReceiver DbAccessObj, bool bDirectCall)
         {
@@ -492,9 +493,9 @@ namespace CSIdocSubmitConsole
                                                       ref tabMaterialEANData, ref tabMaterialDescriptionsData, ref tabMaterialLongTextData, 
                                                       ref tabReturn, ref tabMaterialTaxData, ref tabUnitOfMeasures);
                     // Messages from all return rows are concatenated with no separator into
-                    // strError1. Because bRet is set true again after the loop, any non-empty
-                    // return table counts as success whatever the first row's type; an empty one
-                    // leaves bRet false, yet the segments below are still rendered and stored.
+                    // strError1. Success requires the first row's type to be S, I or W; otherwise,
+                    // or with an empty table, bRet stays false, yet the segments below are still
+                    // rendered and stored.
                     if (tabReturn.Count > 0)
                     {
                         strError = (BAPIRETURN)tabReturn[0];
@@ -507,12 +508,10 @@ namespace CSIdocSubmitConsole
                             strError = (BAPIRETURN)tabReturn[i];
                             strError1 +=  strError.Message ;
                         }
-                        bRet = true;
                     }
 
-                    // General, sales and valuation data become records separated by "#~"; the
-                    // plant extension text follows the valuation text directly, and the first
-                    // description later follows it without a separator as well.
+                    // General, sales, valuation and plant extension data become records separated
+                    // by "#~", and each description later starts its record with "#~" as well.
                     strResult += tabMaterialGeneralData.ToString();
                     strResult += " ; " + tabMaterialGeneralData.Material;
                     strResult += " ; " + tabMaterialGeneralData.Created_On;
@@ -536,6 +535,7 @@ namespace CSIdocSubmitConsole
                     strResult += " ; " + tabMaterialValuationData.Std_Price;
 
 
+                    strResult += "#~";
                     strResult += tabMaterialPlantData_Extension1.ToString();
                     strResult += " ; " + tabMaterialPlantData_Extension1.Serno_Prof;
                     strResult += " ; " + tabMaterialPlantData_Extension1.Proc_Type;
@@ -561,13 +561,15 @@ namespace CSIdocSubmitConsole
                     strTableName = GlobConstDef.GetStringPart(ref strTableName, ".", 2);
 
 
-                    // A false result marks a database error and leaves at once; as that skips the
-                    // job update, bDBErr only takes effect at the end when a write inside the
-                    // description or long-text loops fails.
+                    // A false result here and in the three segment writes below marks the job
+                    // failed and leaves at once with false; bDBErr only takes effect at the end
+                    // when a write inside the description or long-text loops fails.
                     if (!DbAccessObj.AddEventCommandDataReadBapi(JobObj.m_lKey,
                             0, strTableName, 0, lItem, ref JobObj, ref arrstrItems, ref lKey))
                     {
                         bDBErr = true;
+                        JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
+                        bRet = false;
                         goto Jump;
                     }
                     // A zero key means no row was stored; the method exits with bRet as already
@@ -594,6 +596,8 @@ namespace CSIdocSubmitConsole
                             0, strTableName, 0, lItem, ref JobObj, ref arrstrItems, ref lKey))
                     {
                         bDBErr = true;
+                        JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
+                        bRet = false;
                         goto Jump;
                     }
                     if (lKey == 0)
@@ -614,6 +618,8 @@ namespace CSIdocSubmitConsole
                             0, strTableName, 0, lItem, ref JobObj, ref arrstrItems, ref lKey))
                     {
                         bDBErr = true;
+                        JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
+                        bRet = false;
                         goto Jump;
                     }
                     if (lKey == 0)
@@ -635,6 +641,8 @@ namespace CSIdocSubmitConsole
                             0, strTableName, 0, lItem, ref JobObj, ref arrstrItems, ref lKey))
                     {
                         bDBErr = true;
+                        JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
+                        bRet = false;
                         goto Jump;
                     }
                     if (lKey == 0)
@@ -650,10 +658,7 @@ namespace CSIdocSubmitConsole
                     for (i = 0; i < tabMaterialDescriptionsData.Count; i++)
                     {
                         strMaterialDescData = tabMaterialDescriptionsData[i];
-                        if (i > 0)
-                        {
-                            strResult += "#~";
-                        }
+                        strResult += "#~";
                         strResult += strMaterialDescData.ToString();
                         strResult += " ; " + strMaterialDescData.Langu_Iso;
                         strResult += " ; " + strMaterialDescData.Matl_Desc;
@@ -756,8 +761,8 @@ namespace CSIdocSubmitConsole
 
             catch (Exception ex)
             {
-                // Any other exception, including one from a segment write, is handled the same
-                // way.
+                // Any other exception, including one from a segment write, is collected the same
+                // way, then written to the job, which is marked failed.
                 if (strError1.Length == 0)
                 {
                     strError1 += ex.ToString();
@@ -767,7 +772,7 @@ namespace CSIdocSubmitConsole
                     strError1 += ", " + ex.ToString();
                 }
                 bRet = false;
-                goto Jump;
+                JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
             }
 
             // Status number is the number of BAPI return messages.
@@ -798,7 +803,8 @@ namespace CSIdocSubmitConsole
             };
 
             }
-        // Common exit; the returned value reflects the return table, not the database writes.
+        // Common exit; the returned value reflects the return table and the four view-segment
+        // writes, not the description and long-text writes.
         Jump:
             return bRet;
         }
@@ -923,6 +929,8 @@ namespace CSIdocSubmitConsole
                     {
                         bDBErr = true;
                         strDebugText = "save DB failed " + strTable;
+                        JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
+                        bRet = false;
                         goto Jump;
                     }
                     //Daten is in Databsenow save keyvalue in JobObjParentKey
@@ -1042,7 +1050,8 @@ namespace CSIdocSubmitConsole
 
             catch (Exception ex)
             {
-                // Any other exception is handled the same way.
+                // Any other exception is collected the same way, then written to the job, which is
+                // marked failed.
                 if (strError.Length == 0)
                 {
                     strError += ex.ToString();
@@ -1052,7 +1061,7 @@ namespace CSIdocSubmitConsole
                     strError += ", " + ex.ToString();
                 }
                 bRet = false;
-                goto Jump;
+                JobObj.m_lState = GlobConstDef.BELRABEX2000_SAPIDOCEVENTSTATE_PROCESSFAILED;
             }
 
             // Status number is the number of BAPI return messages.

@@ -64,8 +64,8 @@ public class DirectCallTests
             "<Return0><BAPIRETURN><TYPE>S</TYPE><MESSAGE>found</MESSAGE></BAPIRETURN></Return0>");
 
         Assert.Equal("CSIdocSubmitConsole.BAPI_MARA_GA ; 000000000004347101 ; 20240101 ; ALICE ; 20240202 ; BOB ; PUMPS ; PCE ; 12 ; KGM ; OLD-1 ; NORM" +
-            "#~CSIdocSubmitConsole.BAPI_MVKE_GA ; H100 ; P1#~CSIdocSubmitConsole.BAPI_MBEW_GA ; 99CSIdocSubmitConsole.BAPI_MARC_GA ; SP01 ; E" +
-            "CSIdocSubmitConsole.BAPI_MAKT_GA ; DE ; Pumpe#~CSIdocSubmitConsole.BAPI_MAKT_GA ; EN ; Pump",
+            "#~CSIdocSubmitConsole.BAPI_MVKE_GA ; H100 ; P1#~CSIdocSubmitConsole.BAPI_MBEW_GA ; 99#~CSIdocSubmitConsole.BAPI_MARC_GA ; SP01 ; E" +
+            "#~CSIdocSubmitConsole.BAPI_MAKT_GA ; DE ; Pumpe#~CSIdocSubmitConsole.BAPI_MAKT_GA ; EN ; Pump",
             Call(run, "DIRECT;Bapi_Material_Getall;4347101;0016-0016-10-1000-0016;1234"));
         Assert.StartsWith("BAPI_MATERIAL_GETALL Companycode=0016 Distributionchannel=10 Lifovaluationlevel= Material=000000000004347101 Plant=0016 Salesorganisation=1000 ",
             run.Calls().Single());

@@ -234,6 +234,18 @@ public class StagedDataJobTests
     }
 
     [Fact]
+    public void Run_GivesTheMessagesOfAnErrorReturnInsteadOfTheMaterialData()
+    {
+        JobRun run = new JobRun();
+        run.Response("BAPI_MATERIAL_GETALL", "<Return0><BAPIRETURN><TYPE>E</TYPE><MESSAGE>Material 4347101 not found</MESSAGE></BAPIRETURN></Return0>");
+        JobRun.AddJob(502, 20, "MESTYPE, BAPIFUNCPARAM1", "Bapi_Material_Getall", "4347101;0016-0016-10-1000-0016");
+
+        run.Host("run");
+
+        Assert.Equal("1 : Material 4347101 not found", JobRun.Job(502)["STATUSIDEXTTEXT"]);
+    }
+
+    [Fact]
     public void Run_ImportsTheMaterialClassificationAsHeaderAndValueRows()
     {
         JobRun run = new JobRun();
