@@ -467,9 +467,10 @@ namespace CSIdocSubmitConsole
         {
             // Builds a new sales order from the data rows stored for this job and submits it with
             // Sd_Salesdocument_Create. The header row decides whether the job goes to
-            // SalesOrderChange instead. It returns true when the first return entry has type "S"
-            // or "I", and in that case commits; otherwise it rolls back. On success or failure of
-            // the call it replaces the job's parameter string with the returned document number.
+            // SalesOrderChange instead. It returns true when the return table holds entries and
+            // none has type "E" or "A", and in that case commits; otherwise it rolls back. On
+            // success or failure of the call it replaces the job's parameter string with the
+            // returned document number.
             bool bFunctionCallOK = false;
             string SalesDocument = "";
             // These scalar header parameters stay empty; the header values read from the job go
@@ -819,12 +820,16 @@ namespace CSIdocSubmitConsole
                         //get return status
                     if (Return.Count > 0)
                     {
-                        // Only the first return entry decides success. An empty Return table
+                        // Any error or abort entry marks the call as failed. An empty Return table
                         // leaves the flag false and leads to a rollback.
-                        ReturnEntry = (BAPIRET2)Return[0];
-                        if (ReturnEntry.Type == "S" || ReturnEntry.Type == "I")
+                        bFunctionCallOK = true;
+                        for (int j = 0; j < Return.Count; j++)
                         {
-                            bFunctionCallOK = true;
+                            ReturnEntry = (BAPIRET2)Return[j];
+                            if (ReturnEntry.Type == "E" || ReturnEntry.Type == "A")
+                            {
+                                bFunctionCallOK = false;
+                            }
                         }
                     }
                     //concatenate return string
@@ -835,8 +840,8 @@ namespace CSIdocSubmitConsole
                         ReturnEntry = (BAPIRET2)Return[i];
                         strExceptionCatch += ReturnEntry.Message;
                     }
-                    // The commit or rollback follows from the first return entry only, even when
-                    // later entries hold other message types.
+                    // The commit or rollback follows from whether any return entry holds an
+                    // error or abort type.
                     if (bFunctionCallOK)
                     {
                         BelrabexSapBapiProxy1.CommitWork();

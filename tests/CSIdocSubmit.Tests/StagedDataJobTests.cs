@@ -55,6 +55,22 @@ public class StagedDataJobTests
     }
 
     [Fact]
+    public void Run_RollsTheNewSalesDocumentBackWhenALaterReturnIsAnError()
+    {
+        JobRun run = new JobRun();
+        run.Response("SD_SALESDOCUMENT_CREATE", "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Header processed</MESSAGE></BAPIRET2>" +
+            "<BAPIRET2><TYPE>E</TYPE><MESSAGE>Material MAT9 unknown</MESSAGE></BAPIRET2></Return0>");
+        JobRun.AddJob(103, 20, "MESTYPE", "Bapi_ZSD_SALESDOCUMENT_CREATE");
+        StageOrderHeader(103, "BELRABEX0043");
+        JobRun.Stage(103, 2, 1, "BAPI_ZSDCREATE_ITEMS", "000010", "2", "ST", "TAN", "MAT9");
+
+        run.Host("run");
+
+        Assert.Equal("0 : Header processedMaterial MAT9 unknown", JobRun.Job(103)["STATUSIDEXTTEXT"]);
+        Assert.Equal("BAPI_TRANSACTION_ROLLBACK", run.Calls()[1]);
+    }
+
+    [Fact]
     public void Run_ChangesTheSalesDocumentAndSavesItsTextsWhenTheOrderNumberLacksThePrefix()
     {
         JobRun run = new JobRun();
