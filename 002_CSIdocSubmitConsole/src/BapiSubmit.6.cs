@@ -367,9 +367,7 @@ namespace CSIdocSubmitConsole
                     saporderItems.Add(saporderItems_wa);
 
                     // Item texts are read with the item's own record index and item number. If the
-                    // helper returns false, the loop stops: this item's extension rows and all
-                    // later items are skipped, items already added stay in the table, and the
-                    // method still goes on to send the change.
+                    // helper returns false, the method ends here and the change is not sent.
                     if (SetTextDataToBapiStruct(ref JobObjDataTable,
                                                    ref saporderText,
                                                    out saporderText,
@@ -377,7 +375,7 @@ namespace CSIdocSubmitConsole
                                                    saporderItems_wa.Itm_Number,
                                                    JobPartData.m_lDataRecordIdx) == false)
                     {
-                        break;
+                        return false;
                     }
 
                     //set up  ZZ1 (ZZ1_KUNARTEN) extension
@@ -575,12 +573,12 @@ namespace CSIdocSubmitConsole
                     if (saporderReturn.Count > 0)
                     {
                         saporderReturn_wa = (BAPIRET2)saporderReturn[0];
-                    }
 
-                    if (saporderReturn_wa.Type == "S"
-                        || saporderReturn_wa.Type == "I")
-                    {
-                        blRet = true;
+                        if (saporderReturn_wa.Type == "S"
+                            || saporderReturn_wa.Type == "I")
+                        {
+                            blRet = true;
+                        }
                     }
 
                     // Messages are joined with no separator, so "Order saved" and "Item changed"
@@ -645,8 +643,8 @@ namespace CSIdocSubmitConsole
             catch (SAP.Connector.RfcCommunicationException ex)
             {
                 // Each of the three handlers appends the exception text, prefixed with a comma if
-                // text is already present, and returns false at once; the job's fields are not
-                // written on these paths.
+                // text is already present, logs it, rolls back pending ERP work and returns false;
+                // the job's fields are not written on these paths.
                 if (txtResult.Length == 0)
                 {
                     txtResult += ex.ToString();
@@ -656,6 +654,7 @@ namespace CSIdocSubmitConsole
                     txtResult += ", " + ex.ToString();
                 }
 
+                LogAndRollbackAfterError(txtResult);
                 blRet = false;
                 return blRet;
             }
@@ -670,6 +669,7 @@ namespace CSIdocSubmitConsole
                     txtResult += ", " + ex.ToString();
                 }
 
+                LogAndRollbackAfterError(txtResult);
                 blRet = false;
                 return blRet;
             }
@@ -684,6 +684,7 @@ namespace CSIdocSubmitConsole
                     txtResult += ", " + ex.ToString();
                 }
 
+                LogAndRollbackAfterError(txtResult);
                 blRet = false;
                 return blRet;
             }
@@ -1004,8 +1005,8 @@ namespace CSIdocSubmitConsole
             }
             catch (SAP.Connector.RfcCommunicationException ex)
             {
-                // The handlers append the exception text and return false straight away, so the
-                // job's status, text and date are not written.
+                // The handlers append the exception text, log it, roll back pending ERP work and
+                // return false, so the job's status, text and date are not written.
                 if (txtResult.Length == 0)
                 {
                     txtResult += ex.ToString();
@@ -1015,6 +1016,7 @@ namespace CSIdocSubmitConsole
                     txtResult += ", " + ex.ToString();
                 }
 
+                LogAndRollbackAfterError(txtResult);
                 blRet = false;
                 return blRet;
             }
@@ -1029,6 +1031,7 @@ namespace CSIdocSubmitConsole
                     txtResult += ", " + ex.ToString();
                 }
 
+                LogAndRollbackAfterError(txtResult);
                 blRet = false;
                 return blRet;
             }
@@ -1043,6 +1046,7 @@ namespace CSIdocSubmitConsole
                     txtResult += ", " + ex.ToString();
                 }
 
+                LogAndRollbackAfterError(txtResult);
                 blRet = false;
                 return blRet;
             }
@@ -1067,6 +1071,23 @@ namespace CSIdocSubmitConsole
             JobObj.m_strBapiFuncParam = outDummyInstID;
 
             return blRet;
+        }
+
+        // Logs the error text and rolls back any pending ERP work on an open connection.
+        private void LogAndRollbackAfterError(string txtResult)
+        {
+            SetMessageMyBelrabexServiceMod(txtResult);
+            try
+            {
+                if (BelrabexSapBapiProxy1.Connection.IsOpen)
+                {
+                    BelrabexSapBapiProxy1.RollbackWork();
+                }
+            }
+            catch (Exception exRollback)
+            {
+                SetMessageMyBelrabexServiceMod(exRollback.ToString());
+            }
         }
 
     }
