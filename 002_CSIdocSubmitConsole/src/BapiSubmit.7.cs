@@ -456,14 +456,14 @@ lbl_return:
 								strBulkFuncResult = "";
 								// Convert.ToInt32 throws on an empty or non-numeric contact
 								// number, which sends the method into the catch blocks with false.
-								// For a numeric result, the value set here is overwritten by the
-								// message type check right below.
+								// For a numeric result, the message type check right below can
+								// only turn success into failure.
 								if (System.Convert.ToInt32(Result_ContactPerson) > 0) {
 									bOk = true;
 								} else {
 									bOk = false;
 								}
-								if ((Return2.Type == "S") || (Return2.Type == "I")) {
+								if (bOk && ((Return2.Type == "S") || (Return2.Type == "I"))) {
 									bOk = true;
 								} else {
 									bOk = false;
@@ -921,8 +921,8 @@ lbl_return:
 						Sales_HeaderFlags.Pmnttrms = "X";
 						Sales_HeaderFlags.Incoterms1 = "X";
 						Sales_HeaderFlags.Incoterms2 = "X";
-						Sales_HeaderData.Cust_Grp1 = "X";
-						Sales_HeaderData.Cust_Group = "X";
+						Sales_HeaderFlags.Cust_Grp1 = "X";
+						Sales_HeaderFlags.Cust_Group = "X";
 
 						// === + handle SAP objet from text modules
 						if (!SetTextDataToBapiStruct(ref jobTableRead, ref Sales_Text, out Sales_Text, Sales_SalesExternal, "", lParentDataItemId)) {
@@ -990,11 +990,11 @@ lbl_return:
 								// === + handle SAP objet from text modules
 								if (!SetTextDataToBapiStruct(ref jobTableRead, ref Sales_Text, out Sales_Text, Sales_SalesExternal, 
 										Sales_ItemdataDetails.Itm_Number, jobEntryCustomerHeader.m_lDataRecordIdx)) {
-										// A failed item text read ends the item loop after this
+										// A failed item text read ends the method after this
 										// item's row was added but before its extensions. The
-										// remaining items are not added, and the method still goes
-										// on to send the order.
-										break;
+										// remaining items are not added, and the order is not
+										// sent.
+										goto lbl_return;
 								}
 
 								// Extentions
