@@ -229,6 +229,13 @@ namespace CSIdocSubmitConsole
             {
                 this.SetMessageMyBelrabexServiceMod("Error IDOC Submit :" + Exc.ToString());
             }
+            finally
+            {
+                if (fileStream != null)
+                {
+                    fileStream.Close();
+                }
+            }
 		
         ExitFunction:
             return bSuccess;
