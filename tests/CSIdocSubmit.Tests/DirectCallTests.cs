@@ -205,10 +205,10 @@ public class DirectCallTests
     {
         JobRun run = new JobRun();
 
-        Assert.Equal("", Call(run, "DIRECT;;4347101"));
+        Assert.Equal(1, run.Host("call", "DIRECT;;4347101"));
         Assert.Contains("message: Error Bapi call direct :DIRECT;;4347101", run.Output);
 
-        Assert.Equal("", Call(run, "DIRECT;Bapi_Material_Getall;4347101;0016-0016-10-1000-0016;999"));
+        Assert.Equal(1, run.Host("call", "DIRECT;Bapi_Material_Getall;4347101;0016-0016-10-1000-0016;999"));
         Assert.Contains("message: Error Bapi call direct :DIRECT;Bapi_Material_Getall;", run.Output);
         Assert.Empty(run.Calls());
     }

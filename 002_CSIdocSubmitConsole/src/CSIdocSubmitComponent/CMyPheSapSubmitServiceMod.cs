@@ -96,7 +96,7 @@ namespace CSIdocSubmitComponent
                                 DoServiceMessageToServer("Connection to SAP Server failed! :" + nCount.ToString());
                             }
                             System.Threading.Thread.Sleep(nMilliSecSleep);
-                            nMilliSecSleep = (int)(nMilliSecSleep * 2);  // incremental sleep time per LOOP
+                            nMilliSecSleep = (int)Math.Min((long)nMilliSecSleep * 2, int.MaxValue);  // incremental sleep time per LOOP
                             nCount++;
                         }
                     }
@@ -259,7 +259,7 @@ namespace CSIdocSubmitComponent
                             DoServiceMessageToServer("Connection to SAP Server failed! :" + nCount.ToString());
                         }
                         System.Threading.Thread.Sleep(nMilliSecSleep);
-                        nMilliSecSleep = (int)(nMilliSecSleep * 2);  // incremental sleep time per LOOP
+                        nMilliSecSleep = (int)Math.Min((long)nMilliSecSleep * 2, int.MaxValue);  // incremental sleep time per LOOP
                         nCount++;
                     }
                 }
@@ -273,18 +273,18 @@ namespace CSIdocSubmitComponent
                     {
                         DoServiceMessageToServer("check results SAP system job count: " + lNewSubmitCount.ToString());
                         if (!DoServiceMyBelrabex(CSIdocSubmitConsole.GlobConstDef.BELRABEX2000APPSERV_SERVICETYPEIDENT_SUBMIT, 0))
-                            return bret;
+                            return false;
                     }
                     if (lTakeRetCodeCount > 0)
                     {
                         DoServiceMessageToServer("Check return code SAP: " + lTakeRetCodeCount.ToString());
                         if (!DoServiceMyBelrabex(CSIdocSubmitConsole.GlobConstDef.BELRABEX2000APPSERV_SERVICETYPEIDENT_SUBMITRESULT, 0))
-                            return bret;
+                            return false;
                     }
                     if (lAllJobEntriesCount > 0)
                     {
                         if (!DoServiceMyBelrabex(CSIdocSubmitConsole.GlobConstDef.BELRABEX2000APPSERV_SERVICETYPEIDENT_REC, 0))
-                            return bret;
+                            return false;
                     }
                 }
                 bret = true;
@@ -341,10 +341,11 @@ namespace CSIdocSubmitComponent
                             DoServiceMessageToServer("Connection to SAP Server failed! :" + nCount.ToString());
                         }
                         System.Threading.Thread.Sleep(nMilliSecSleep);
-                        nMilliSecSleep = (int)(nMilliSecSleep * 2);  // incremental sleep time per LOOP
+                        nMilliSecSleep = (int)Math.Min((long)nMilliSecSleep * 2, int.MaxValue);  // incremental sleep time per LOOP
                         nCount++;
                     }
                 }
+                bret = false;
                 if (m_IDocSubmitObj.DoRunBapiMethodDirect(strEventOptionList, ref strResult))
                 {
                     DoServiceMessageToServer("result : ok");
