@@ -310,8 +310,8 @@ namespace CSIdocSubmitConsole
                         catch (SAP.Connector.RfcCommunicationException e1)   // Communication Exceptions
                         {
                             // The exception text is appended to any messages already collected,
-                            // but the method returns false right after, before the job fields
-                            // below are assigned.
+                            // logged and pending ERP work rolled back, but the method returns
+                            // false right after, before the job fields below are assigned.
                             if (sStatusMessage.Length == 0)
                             {
                                 sStatusMessage = e1.ToString();
@@ -320,13 +320,15 @@ namespace CSIdocSubmitConsole
                             {
                                 sStatusMessage = sStatusMessage + ", " + e1.ToString();
                             }
+                            LogAndRollbackAfterError(sStatusMessage);
                             ret = false;
                             return ret;
                         }
                         catch (SAP.Connector.RfcLogonException e2)  // Logon Exceptions
                         {
                             // Logon failures take the same path as communication failures: message
-                            // composed, false returned, job fields unchanged.
+                            // composed and logged, work rolled back, false returned, job fields
+                            // unchanged.
                             if (sStatusMessage.Length == 0)
                             {
                                 sStatusMessage = e2.ToString();
@@ -335,6 +337,7 @@ namespace CSIdocSubmitConsole
                             {
                                 sStatusMessage = sStatusMessage + ", " + e2.ToString();
                             }
+                            LogAndRollbackAfterError(sStatusMessage);
                             ret = false;
                             return ret;
                         }
@@ -350,6 +353,7 @@ namespace CSIdocSubmitConsole
                             {
                                 sStatusMessage = sStatusMessage + ", " + e3.ToString();
                             }
+                            LogAndRollbackAfterError(sStatusMessage);
                             ret = false;
                             return ret;
                         }

@@ -135,9 +135,9 @@ namespace CSIdocSubmitConsole
             catch (SAP.Connector.RfcCommunicationException cexc)
             {
                 // All three catch blocks work the same way: they build a text from the exception,
-                // set the flag to false and return at once. Because they return before the job
-                // fields are written, a failed call leaves the job's status, date and next action
-                // unchanged.
+                // log it, roll back pending ERP work, set the flag to false and return at once.
+                // Because they return before the job fields are written, a failed call leaves the
+                // job's status, date and next action unchanged.
                 if (strExceptionCatch.Length == 0)
                 {
                     strExceptionCatch += cexc.ToString();
@@ -146,6 +146,7 @@ namespace CSIdocSubmitConsole
                 {
                     strExceptionCatch = strExceptionCatch + ", " + cexc.ToString();
                 }
+                LogAndRollbackAfterError(strExceptionCatch);
                 bFunctionCallOK = false;
                 return bFunctionCallOK;
             }
@@ -159,6 +160,7 @@ namespace CSIdocSubmitConsole
                 {
                     strExceptionCatch = strExceptionCatch + ", " + lexc.ToString();
                 }
+                LogAndRollbackAfterError(strExceptionCatch);
                 bFunctionCallOK = false;
                 return bFunctionCallOK;
             }
@@ -172,6 +174,7 @@ namespace CSIdocSubmitConsole
                 {
                     strExceptionCatch = strExceptionCatch + ", " + exc.ToString();
                 }
+                LogAndRollbackAfterError(strExceptionCatch);
                 bFunctionCallOK = false;
                 return bFunctionCallOK;
             }
@@ -871,6 +874,7 @@ namespace CSIdocSubmitConsole
                 {
                     strExceptionCatch = strExceptionCatch + ", " + cexc.ToString();
                 }
+                LogAndRollbackAfterError(strExceptionCatch);
                 bFunctionCallOK = false;
                 return bFunctionCallOK;
             }
@@ -884,6 +888,7 @@ namespace CSIdocSubmitConsole
                 {
                     strExceptionCatch = strExceptionCatch + ", " + lexc.ToString();
                 }
+                LogAndRollbackAfterError(strExceptionCatch);
                 bFunctionCallOK = false;
                 return bFunctionCallOK;
             }
@@ -897,6 +902,7 @@ namespace CSIdocSubmitConsole
                 {
                     strExceptionCatch = strExceptionCatch + ", " + exc.ToString();
                 }
+                LogAndRollbackAfterError(strExceptionCatch);
                 bFunctionCallOK = false;
                 return bFunctionCallOK;
             }

@@ -316,6 +316,7 @@ namespace CSIdocSubmitConsole {
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -325,6 +326,7 @@ namespace CSIdocSubmitConsole {
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -334,6 +336,7 @@ namespace CSIdocSubmitConsole {
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -492,6 +495,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -501,6 +505,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -510,6 +515,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -675,6 +681,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -684,6 +691,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -693,6 +701,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString ();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -1112,6 +1121,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -1121,6 +1131,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
@@ -1130,6 +1141,7 @@ lbl_return:
 							} else {
 								strBulkFuncResult = strBulkFuncResult + ", " + ex.ToString();
 							}
+							LogAndRollbackAfterError(strBulkFuncResult);
 							bOk = false;
 							goto lbl_return;
 						}
