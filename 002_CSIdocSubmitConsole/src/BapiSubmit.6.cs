@@ -570,14 +570,17 @@ namespace CSIdocSubmitConsole
                         );
 
                     txtResult = "";
+                    // Any error or abort entry marks the change as failed; an empty table too.
                     if (saporderReturn.Count > 0)
                     {
-                        saporderReturn_wa = (BAPIRET2)saporderReturn[0];
-
-                        if (saporderReturn_wa.Type == "S"
-                            || saporderReturn_wa.Type == "I")
+                        blRet = true;
+                        for (int j = 0; j < saporderReturn.Count; j++)
                         {
-                            blRet = true;
+                            saporderReturn_wa = (BAPIRET2)saporderReturn[j];
+                            if (saporderReturn_wa.Type == "E" || saporderReturn_wa.Type == "A")
+                            {
+                                blRet = false;
+                            }
                         }
                     }
 
@@ -597,7 +600,7 @@ namespace CSIdocSubmitConsole
                                                    ref saporderReturn);
 
                     // The text-save result can only set blRet to true. A success row here leads to
-                    // a commit even if the change call's first row was an error, and an error here
+                    // a commit even if the change call reported an error, and an error here
                     // never clears an earlier success.
                     if (saporderReturn.Count > 0)
                     {

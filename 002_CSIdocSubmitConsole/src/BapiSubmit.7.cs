@@ -1085,14 +1085,16 @@ lbl_return:
 								strBulkFuncResult = "";
 								// Success is judged again from the returned messages alone.
 								bOk = false;
-								// Only the first return row's Type decides. If the table is empty,
-								// the BAPIRET2 created at the declaration is tested instead.
+								// Any error or abort row marks the change as failed; an empty table
+								// too.
 								if (Sales_Return.Count > 0) {
-									Sales_ReturnDetails = (BAPIRET2) Sales_Return[0];
-								}
-
-								if ((Sales_ReturnDetails.Type == "S") || (Sales_ReturnDetails.Type == "I")) {
 									bOk = true;
+								}
+								for (lx = 0; lx < Sales_Return.Count; lx++) {
+									Sales_ReturnDetails = (BAPIRET2) Sales_Return[lx];
+									if ((Sales_ReturnDetails.Type == "E") || (Sales_ReturnDetails.Type == "A")) {
+										bOk = false;
+									}
 								}
 								// All messages are joined without separators, and then the order
 								// key is appended. Example: "Changed" and key "A100" give
