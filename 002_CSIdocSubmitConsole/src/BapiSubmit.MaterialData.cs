@@ -6,9 +6,8 @@
  * and the next action type back into the job; a closed connection or an SAP connector exception
  * returns false before the job is touched, while other exceptions are written to the job as its
  * error and the import variants mark it failed. The two import variants also store each data
- * segment through
- * DbAccessObj.AddEventCommandDataReadBapi, keyed to the job, so the next action can build an IDoc
- * from them. AddToResultStringbyCond is a separate helper that appends a value to a delimited
+ * segment through DbAccessObj.AddEventCommandDataReadBapi, keyed to the job, so the next action
+ * can build an IDoc from them. AddToResultStringbyCond is a separate helper that appends a value to a delimited
  * string only when its name passes a filter list.
  */
 using System;
