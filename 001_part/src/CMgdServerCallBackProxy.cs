@@ -20,7 +20,7 @@ public partial class CMgdServerCallBackProxy
     {
         if (m_pMgdServiceProxy != null)
         {
-            return bn(m_pMgdServiceProxy, strService, nCommandId);
+            return SendServiceToHost(m_pMgdServiceProxy, strService, nCommandId);
         }
 
         return false;
@@ -31,7 +31,7 @@ public partial class CMgdServerCallBackProxy
     {
         if (m_pMgdServiceProxy != null)
         {
-            return bo(m_pMgdServiceProxy, strService);
+            return SendMessageToHost(m_pMgdServiceProxy, strService);
         }
 
         return false;

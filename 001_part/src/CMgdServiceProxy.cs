@@ -2,10 +2,10 @@
  * The native side of the bridge. CMgdServiceProxy is the 28-byte proxy block that the host holds
  * through its CServiceProxyInterface: word 0 is the interface word, 4 and 8 hold GC handles to the
  * submit and receive service objects, 12 holds the GC handle of the host's callback object, and 16
- * to 24 are plain words. ao builds the block, bn and bo hand a service notification or a text
- * message on to the host's callback, and ay assigns text to a native string block (std.b: the text
- * sits at 4, inline below 16 characters of room and on the heap above, its length at 20 and its
- * room at 24).
+ * to 24 are plain words. ConstructServiceProxy builds the block, SendServiceToHost and
+ * SendMessageToHost hand a service notification or a text message on to the host's callback, and
+ * AssignString assigns text to a native string block (std.basic_string: the text sits at 4, inline
+ * below 16 characters of room and on the heap above, its length at 20 and its room at 24).
  */
 using System;
 using System.Runtime.InteropServices;
@@ -24,7 +24,7 @@ public struct CServiceProxyInterface
 /// One word holding the GC handle of the submit service object.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct p
+internal struct SubmitServiceHandle
 {
 }
 
@@ -32,7 +32,7 @@ internal struct p
 /// One word holding the GC handle of the receive service object.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct q
+internal struct ReceiveServiceHandle
 {
 }
 
@@ -44,7 +44,7 @@ internal struct _s__ThrowInfo
 namespace std
 {
     [StructLayout(LayoutKind.Sequential, Size = 28)]
-    internal struct b
+    internal struct basic_string
     {
     }
 
@@ -69,17 +69,14 @@ internal partial class Module
     /// <summary>
     /// Builds the proxy in the raw block r: new submit and receive service objects behind the
     /// handles at 4 and 8, no host callback yet, and the submit object pointed back at the block,
-    /// so that its messages reach bn and bo.
+    /// so that its messages reach SendServiceToHost and SendMessageToHost.
     /// </summary>
-    public static unsafe CMgdServiceProxy* ao(CMgdServiceProxy* r)
+    public static unsafe CMgdServiceProxy* ConstructServiceProxy(CMgdServiceProxy* r)
     {
-        nint nint;
         CSIdocSubmitComponent.CmyPheSapSubmitServiceMod cmyPheSapSubmitServiceMod = new CSIdocSubmitComponent.CmyPheSapSubmitServiceMod();
         *(int*)r = 0;
-        nint = (IntPtr)GCHandle.Alloc(cmyPheSapSubmitServiceMod);
-        *(int*)((nint)r + 4) = ((IntPtr)nint).ToInt32();
-        nint = (IntPtr)GCHandle.Alloc(new CSIdocReceiveComponent.CmyPheSapReceiveServiceMod());
-        *(int*)((nint)r + 8) = ((IntPtr)nint).ToInt32();
+        *(int*)((nint)r + 4) = ((IntPtr)GCHandle.Alloc(cmyPheSapSubmitServiceMod)).ToInt32();
+        *(int*)((nint)r + 8) = ((IntPtr)GCHandle.Alloc(new CSIdocReceiveComponent.CmyPheSapReceiveServiceMod())).ToInt32();
         *(int*)((nint)r + 12) = 0;
         *(int*)((nint)r + 16) = 0;
         *(int*)((nint)r + 20) = 0;
@@ -102,7 +99,7 @@ internal partial class Module
         return gCHandle.Target as IServiceHostCallBack;
     }
 
-    public static unsafe bool bn(CMgdServiceProxy* r, string strService, int nCommandId)
+    public static unsafe bool SendServiceToHost(CMgdServiceProxy* r, string strService, int nCommandId)
     {
         IServiceHostCallBack hostCallBack = GetHostCallBack(r);
         if (hostCallBack == null)
@@ -112,7 +109,7 @@ internal partial class Module
         return hostCallBack.DoServiceMyPwt(strService, nCommandId);
     }
 
-    public static unsafe bool bo(CMgdServiceProxy* r, string strService)
+    public static unsafe bool SendMessageToHost(CMgdServiceProxy* r, string strService)
     {
         IServiceHostCallBack hostCallBack = GetHostCallBack(r);
         if (hostCallBack == null)
@@ -126,7 +123,7 @@ internal partial class Module
     /// Assigns _Count characters from _Ptr to the string r, freeing any heap text it held. Up to
     /// 15 characters stay inline; more go to a new heap block whose full pointer is kept at 4.
     /// </summary>
-    public static unsafe std.b* ay(std.b* r, sbyte* _Ptr, uint _Count)
+    public static unsafe std.basic_string* AssignString(std.basic_string* r, sbyte* _Ptr, uint _Count)
     {
         sbyte* pText;
         if (_Count >= 0x7FFFFFFEu)
@@ -153,7 +150,7 @@ internal partial class Module
     /// <summary>
     /// Assigns to r at most _Count characters of _Right from position _Roff on.
     /// </summary>
-    public static unsafe std.b* ay(std.b* r, std.b* _Right, uint _Roff, uint _Count)
+    public static unsafe std.basic_string* AssignString(std.basic_string* r, std.basic_string* _Right, uint _Roff, uint _Count)
     {
         uint nSize = *(uint*)((nint)_Right + 20);
         sbyte* pText;
@@ -162,6 +159,6 @@ internal partial class Module
             throw new ArgumentOutOfRangeException("_Roff", "invalid string position");
         }
         pText = 16u <= *(uint*)((nint)_Right + 24) ? *(sbyte**)((nint)_Right + 4) : (sbyte*)((nint)_Right + 4);
-        return ay(r, pText + _Roff, Math.Min(_Count, nSize - _Roff));
+        return AssignString(r, pText + _Roff, Math.Min(_Count, nSize - _Roff));
     }
 }

@@ -1,10 +1,10 @@
 /*
  * Manages a 28-byte native proxy block. Its words at offsets 4 and 8 hold GC handles to the
  * managed submit and receive service objects, and its word at 12 holds the callback pointer.
- * CreateServiceProxy allocates the block and passes it to ao, and DeleteServiceProxy frees it. The
- * handle helpers allocate, retarget and free those GC handles. The string helpers build and free
- * native byte strings, either from a managed string through the global heap or into a string block
- * whose word at 24 decides where its text is kept.
+ * CreateServiceProxy allocates the block and passes it to ConstructServiceProxy, and
+ * DeleteServiceProxy frees it. The handle helpers allocate, retarget and free those GC handles.
+ * The string helpers build and free native byte strings, either from a managed string through the
+ * global heap or into a string block whose word at 24 decides where its text is kept.
  */
 using System;
 using System.Runtime.CompilerServices;
@@ -80,8 +80,8 @@ internal partial class Module
         // The handles already stored in r are retargeted rather than new ones allocated, so both r
         // and s must already hold valid handles. The four raw ints at offsets 12 to 24, including
         // the callback pointer at 12, are then copied, and the word at offset 0 is never touched.
-        AssignSubmitHandle((p*)((nint)r + 4), (p*)((nint)s + 4));
-        AssignReceiveHandle((q*)((nint)r + 8), (q*)((nint)s + 8));
+        AssignSubmitHandle((SubmitServiceHandle*)((nint)r + 4), (SubmitServiceHandle*)((nint)s + 4));
+        AssignReceiveHandle((ReceiveServiceHandle*)((nint)r + 8), (ReceiveServiceHandle*)((nint)s + 8));
         *(int*)((nint)r + 12) = *(int*)((nint)s + 12);
         *(int*)((nint)r + 16) = *(int*)((nint)s + 16);
         *(int*)((nint)r + 20) = *(int*)((nint)s + 20);
@@ -90,116 +90,78 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.b* ConstructString(std.b* r, std.b* _Right)
+    public static unsafe std.basic_string* ConstructString(std.basic_string* r, std.basic_string* _Right)
     {
         *(int*)((nint)r+24) = 15;
         *(int*)((nint)r+20) = 0;
         *(sbyte*)((nint)r+4) = 0;
         // r is first put in the empty state (word at 24 set to 15, length 0, first byte 0), then
-        // handed to ay with 0 and uint.MaxValue as its last two arguments.
-        ay(r, _Right, 0u, uint.MaxValue);
+        // handed to AssignString with 0 and uint.MaxValue as its last two arguments.
+        AssignString(r, _Right, 0u, uint.MaxValue);
         return r;
     }
 
     [SpecialName]
-    public static unsafe p* CopySubmitHandle(p* s, p* r)
+    public static unsafe SubmitServiceHandle* CopySubmitHandle(SubmitServiceHandle* s, SubmitServiceHandle* r)
     {
-        nint nint;
-        GCHandle gCHandle;
-        nint nint2;
-        nint2 = default(nint);
         // The handle is kept as a 32-bit int in the native word, so it is widened to an IntPtr
         // before being turned back into a GCHandle.
-        nint2 = new IntPtr(*(int*)r);
-        GCHandle gCHandle2 = (GCHandle)nint2;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)r);
         // A new strong handle to the same managed object is allocated. Source and copy must each
         // be released with FreeSubmitHandle, and releasing one leaves the other valid.
-        nint = (IntPtr)(gCHandle = GCHandle.Alloc(gCHandle2.Target));
-        *(int*)s = ((IntPtr)nint).ToInt32();
+        *(int*)s = ((IntPtr)GCHandle.Alloc(gCHandle.Target)).ToInt32();
         return s;
     }
 
-    public static unsafe void FreeSubmitHandle(p* r)
+    public static unsafe void FreeSubmitHandle(SubmitServiceHandle* r)
     {
-        GCHandle gCHandle;
-        nint nint;
-        nint = default(nint);
-        nint = new IntPtr(*(int*)r);
-        gCHandle = (GCHandle)nint;
-        GCHandle gCHandle2 = gCHandle;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)r);
         // The word is zeroed right after freeing. A second call on that zero word makes the
         // GCHandle conversion throw InvalidOperationException instead of freeing twice.
-        gCHandle2.Free();
+        gCHandle.Free();
         *(int*)r = 0;
     }
 
-    public static unsafe p* AssignSubmitHandle(p* s, p* r)
+    public static unsafe SubmitServiceHandle* AssignSubmitHandle(SubmitServiceHandle* s, SubmitServiceHandle* r)
     {
-        IntPtr value;
-        CSIdocSubmitComponent.CmyPheSapSubmitServiceMod cmyPheSapSubmitServiceMod;
-        nint nint;
-        nint = default(nint);
-        nint = new IntPtr(*(int*)r);
-        GCHandle gCHandle;
-        GCHandle gCHandle2 = (GCHandle)nint;
+        GCHandle gcSource = (GCHandle)new IntPtr(*(int*)r);
         // The cast throws InvalidCastException if the source handle targets another type; a null
         // target passes through.
-        cmyPheSapSubmitServiceMod = (CSIdocSubmitComponent.CmyPheSapSubmitServiceMod)gCHandle2.Target;
-        value = default(IntPtr);
-        value = new IntPtr(*(int*)s);
-        gCHandle = (GCHandle)value;
+        CSIdocSubmitComponent.CmyPheSapSubmitServiceMod cmyPheSapSubmitServiceMod = (CSIdocSubmitComponent.CmyPheSapSubmitServiceMod)gcSource.Target;
+        GCHandle gcDestination = (GCHandle)new IntPtr(*(int*)s);
         // Only the target of the existing destination handle changes, so no handle is allocated or
         // freed, and the old target is no longer kept alive by this handle.
-        gCHandle.Target = cmyPheSapSubmitServiceMod;
+        gcDestination.Target = cmyPheSapSubmitServiceMod;
         return s;
     }
 
     [SpecialName]
-    public static unsafe q* CopyReceiveHandle(q* s, q* r)
+    public static unsafe ReceiveServiceHandle* CopyReceiveHandle(ReceiveServiceHandle* s, ReceiveServiceHandle* r)
     {
-        nint nint;
-        GCHandle gCHandle;
-        nint nint2;
-        nint2 = default(nint);
-        nint2 = new IntPtr(*(int*)r);
-        GCHandle gCHandle2 = (GCHandle)nint2;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)r);
         // Same scheme as CopySubmitHandle: a second strong handle to the source's receive object,
         // owned by s.
-        nint = (IntPtr)(gCHandle = GCHandle.Alloc(gCHandle2.Target));
-        *(int*)s = ((IntPtr)nint).ToInt32();
+        *(int*)s = ((IntPtr)GCHandle.Alloc(gCHandle.Target)).ToInt32();
         return s;
     }
 
-    public static unsafe void FreeReceiveHandle(q* r)
+    public static unsafe void FreeReceiveHandle(ReceiveServiceHandle* r)
     {
-        GCHandle gCHandle;
-        nint nint;
-        nint = default(nint);
-        nint = new IntPtr(*(int*)r);
-        gCHandle = (GCHandle)nint;
-        GCHandle gCHandle2 = gCHandle;
+        GCHandle gCHandle = (GCHandle)new IntPtr(*(int*)r);
         // Same zeroing rule as FreeSubmitHandle, so a repeated call throws rather than
         // double-freeing.
-        gCHandle2.Free();
+        gCHandle.Free();
         *(int*)r = 0;
     }
 
-    public static unsafe q* AssignReceiveHandle(q* s, q* r)
+    public static unsafe ReceiveServiceHandle* AssignReceiveHandle(ReceiveServiceHandle* s, ReceiveServiceHandle* r)
     {
-        IntPtr value;
-        CSIdocReceiveComponent.CmyPheSapReceiveServiceMod cmyPheSapReceiveServiceMod;
-        nint nint;
-        nint = default(nint);
-        nint = new IntPtr(*(int*)r);
-        GCHandle gCHandle;
-        GCHandle gCHandle2 = (GCHandle)nint;
-        cmyPheSapReceiveServiceMod = (CSIdocReceiveComponent.CmyPheSapReceiveServiceMod)gCHandle2.Target;
-        value = default(IntPtr);
-        value = new IntPtr(*(int*)s);
-        gCHandle = (GCHandle)value;
+        GCHandle gcSource = (GCHandle)new IntPtr(*(int*)r);
+        CSIdocReceiveComponent.CmyPheSapReceiveServiceMod cmyPheSapReceiveServiceMod = (CSIdocReceiveComponent.CmyPheSapReceiveServiceMod)gcSource.Target;
+        GCHandle gcDestination = (GCHandle)new IntPtr(*(int*)s);
         // As with the submit handle, the destination must already hold an allocated handle, which
         // is only retargeted.
-        gCHandle.Target = cmyPheSapReceiveServiceMod;
+        gcDestination.Target = cmyPheSapReceiveServiceMod;
         return s;
     }
 
@@ -217,11 +179,9 @@ internal partial class Module
         sbyte* result = default;
         try
         {
-            nint nint;
             // The memory comes from the global heap and must be returned through FreeAnsiString; a
             // null string yields a zero pointer.
-            nint = Marshal.StringToHGlobalAnsi(s);
-            result = (sbyte*)(void*)(IntPtr)nint;
+            result = (sbyte*)(void*)Marshal.StringToHGlobalAnsi(s);
         }
         catch (ArgumentException)
         {
@@ -238,12 +198,9 @@ internal partial class Module
     {
         try
         {
-            IntPtr val;
-            val = default(IntPtr);
-            val = new IntPtr((void*)lstr);
             // FreeHGlobal does nothing for a zero pointer, so a null result of StringToAnsi can be
             // passed here.
-            Marshal.FreeHGlobal(val);
+            Marshal.FreeHGlobal(new IntPtr(lstr));
         }
         catch (ArgumentException)
         {
@@ -254,18 +211,19 @@ internal partial class Module
     }
 
     [SpecialName]
-    public static unsafe std.b* ConstructString(std.b* r, sbyte* _Ptr)
+    public static unsafe std.basic_string* ConstructString(std.basic_string* r, sbyte* _Ptr)
     {
         *(int*)((nint)r+24) = 15;
         *(int*)((nint)r+20) = 0;
         *(sbyte*)((nint)r+4) = 0;
-        // For "abc" strlen gives 3, and that count is passed to ay together with the pointer.
+        // For "abc" strlen gives 3, and that count is passed to AssignString together with the
+        // pointer.
         uint len = strlen(_Ptr);
-        ay(r, _Ptr, len);
+        AssignString(r, _Ptr, len);
         return r;
     }
 
-    public static unsafe void TidyString(std.b* r)
+    public static unsafe void TidyString(std.basic_string* r)
     {
         // A value of 16 or more at offset 24 means offset 4 holds a heap pointer that must be
         // deleted; at 15 nothing is freed. The block is then reset to the empty state, so a second
@@ -289,7 +247,7 @@ internal partial class Module
         {
             if (r != null)
             {
-                result = ao(r);
+                result = ConstructServiceProxy(r);
             }
             else
             {
@@ -314,8 +272,8 @@ internal partial class Module
         // FreeReceiveHandle before the native delete frees the block.
         if (instance != null)
         {
-            FreeSubmitHandle((p*)((nint)instance + 4));
-            FreeReceiveHandle((q*)((nint)instance + 8));
+            FreeSubmitHandle((SubmitServiceHandle*)((nint)instance + 4));
+            FreeReceiveHandle((ReceiveServiceHandle*)((nint)instance + 8));
         }
         delete(instance);
     }

@@ -55,14 +55,14 @@ public class BridgeTests
     public unsafe void FreeSubmitHandle_ASecondFreeThrowsInsteadOfFreeingTwice()
     {
         CMgdServiceProxy* r = (CMgdServiceProxy*)Module.CreateServiceProxy();
-        Module.FreeSubmitHandle((p*)((nint)r + 4));
+        Module.FreeSubmitHandle((SubmitServiceHandle*)((nint)r + 4));
         Assert.Equal(0, *(int*)((nint)r + 4));
-        Assert.Throws<InvalidOperationException>(() => Module.FreeSubmitHandle((p*)((nint)r + 4)));
-        Module.FreeReceiveHandle((q*)((nint)r + 8));
+        Assert.Throws<InvalidOperationException>(() => Module.FreeSubmitHandle((SubmitServiceHandle*)((nint)r + 4)));
+        Module.FreeReceiveHandle((ReceiveServiceHandle*)((nint)r + 8));
         Module.delete(r);
     }
 
-    private static unsafe string Text(std.b* r)
+    private static unsafe string Text(std.basic_string* r)
     {
         sbyte* pText = *(int*)((nint)r + 24) >= 16 ? *(sbyte**)((nint)r + 4) : (sbyte*)((nint)r + 4);
         return new string(pText, 0, *(int*)((nint)r + 20));
@@ -73,8 +73,8 @@ public class BridgeTests
     [InlineData("a text of twenty-six chars")]
     public unsafe void ConstructString_BuildsTheTextAndTidyStringFreesIt(string strText)
     {
-        std.b str;
-        std.b copy;
+        std.basic_string str;
+        std.basic_string copy;
         IntPtr pAnsi = Marshal.StringToHGlobalAnsi(strText);
         Module.ConstructString(&str, (sbyte*)pAnsi);
         Module.ConstructString(&copy, &str);
