@@ -30,8 +30,8 @@ CREATE USER IF NOT EXISTS 'jobuser'@'localhost' IDENTIFIED BY 'jobpw';
 GRANT ALL ON jobdb.* TO 'jobuser'@'localhost';
 SQL
 mkdir -p "$work"/submit "$work"/archiv "$work"/docs "$work"/exchange "$work"/receive "$work"/sap
-mariadb jobdb < "$root/002_CSIdocSubmitConsole/db/schema.sql"
-sed "s#@WORKDIR@#$work#g" "$root/002_CSIdocSubmitConsole/db/config-rows.sql" | mariadb jobdb
+mariadb jobdb < "$root/CSIdocSubmitConsole/db/schema.sql"
+sed "s#@WORKDIR@#$work#g" "$root/CSIdocSubmitConsole/db/config-rows.sql" | mariadb jobdb
 
 cat > "$work/odbc.ini" <<INI
 [JOBDB]
