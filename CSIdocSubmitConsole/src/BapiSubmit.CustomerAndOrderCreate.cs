@@ -821,20 +821,9 @@ namespace CSIdocSubmitConsole
                        ref OrderTeXtline);
                     strExceptionCatch = "";
                         //get return status
-                    if (Return.Count > 0)
-                    {
-                        // Any error or abort entry marks the call as failed. An empty Return table
-                        // leaves the flag false and leads to a rollback.
-                        bFunctionCallOK = true;
-                        for (int j = 0; j < Return.Count; j++)
-                        {
-                            ReturnEntry = (BAPIRET2)Return[j];
-                            if (ReturnEntry.Type == "E" || ReturnEntry.Type == "A")
-                            {
-                                bFunctionCallOK = false;
-                            }
-                        }
-                    }
+                    // Any error or abort entry marks the call as failed. An empty Return table
+                    // leaves the flag false and leads to a rollback.
+                    bFunctionCallOK = ReturnHasNoError(Return);
                     //concatenate return string
                     for (int i = 0; i < Return.Count; i++)
                     {

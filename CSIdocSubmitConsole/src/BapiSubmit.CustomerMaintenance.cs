@@ -1083,19 +1083,9 @@ lbl_return:
 																		ref Sales_Return, ref Sales_Schedules, ref Sales_Scheduleflags);
 																		
 								strBulkFuncResult = "";
-								// Success is judged again from the returned messages alone.
-								bOk = false;
-								// Any error or abort row marks the change as failed; an empty table
-								// too.
-								if (Sales_Return.Count > 0) {
-									bOk = true;
-								}
-								for (lx = 0; lx < Sales_Return.Count; lx++) {
-									Sales_ReturnDetails = (BAPIRET2) Sales_Return[lx];
-									if ((Sales_ReturnDetails.Type == "E") || (Sales_ReturnDetails.Type == "A")) {
-										bOk = false;
-									}
-								}
+								// Success is judged again from the returned messages alone: any error
+								// or abort row marks the change as failed; an empty table too.
+								bOk = ReturnHasNoError(Sales_Return);
 								// All messages are joined without separators, and then the order
 								// key is appended. Example: "Changed" and key "A100" give
 								// "ChangedA100".

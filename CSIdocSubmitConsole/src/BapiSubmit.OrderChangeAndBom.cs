@@ -571,18 +571,7 @@ namespace CSIdocSubmitConsole
 
                     txtResult = "";
                     // Any error or abort entry marks the change as failed; an empty table too.
-                    if (saporderReturn.Count > 0)
-                    {
-                        blRet = true;
-                        for (int j = 0; j < saporderReturn.Count; j++)
-                        {
-                            saporderReturn_wa = (BAPIRET2)saporderReturn[j];
-                            if (saporderReturn_wa.Type == "E" || saporderReturn_wa.Type == "A")
-                            {
-                                blRet = false;
-                            }
-                        }
-                    }
+                    blRet = ReturnHasNoError(saporderReturn);
 
                     // Messages are joined with no separator, so "Order saved" and "Item changed"
                     // become "Order savedItem changed".
@@ -1074,6 +1063,21 @@ namespace CSIdocSubmitConsole
             JobObj.m_strBapiFuncParam = outDummyInstID;
 
             return blRet;
+        }
+
+        // True when the return table holds messages and none of them has type "E" or "A".
+        private bool ReturnHasNoError(BAPIRET2Table tabReturn)
+        {
+            bool bOk = tabReturn.Count > 0;
+            for (int i = 0; i < tabReturn.Count; i++)
+            {
+                BAPIRET2 ReturnEntry = (BAPIRET2)tabReturn[i];
+                if (ReturnEntry.Type == "E" || ReturnEntry.Type == "A")
+                {
+                    bOk = false;
+                }
+            }
+            return bOk;
         }
 
         // Logs the error text and rolls back any pending ERP work on an open connection.
