@@ -60,8 +60,8 @@ namespace CSIdocSubmitConsole
             BAPISDHDST saporderHeaderStatus = new BAPISDHDST();
 
             // Every table the change call takes by reference is created here. Below, only the
-            // partner, item, condition, schedule, extension and text tables receive rows, and the
-            // return table is read after the call.
+            // partner, item, item flag, condition, schedule, extension and text tables receive
+            // rows, and the return table is read after the call.
             BAPIBTSELTable saporderBusiness = new BAPIBTSELTable();
 
             BAPISDBUSITable saporderBusinessi = new BAPISDBUSITable();
@@ -124,6 +124,7 @@ namespace CSIdocSubmitConsole
             BAPIRET2 saporderReturn_wa = null;
             BAPIPARNR saporderPartners_wa = null;
             BAPISDITM saporderItems_wa = null;
+            BAPISDITMX saporderItemsInx_wa = null;
             BAPICOND saporderConditions_wa = null;
             BAPISCHDL saporderScheduleIn_wa = null;
             BAPIPAREX saporder_extensionIn_wa = null;
@@ -366,6 +367,23 @@ namespace CSIdocSubmitConsole
 
                     saporderItems.Add(saporderItems_wa);
 
+                    // As for the header, the flag row asks the ERP to update the item and marks
+                    // each field filled above to be applied.
+                    saporderItemsInx_wa = (BAPISDITMX)saporderItemsInx.CreateNewRow();
+                    saporderItemsInx_wa.Itm_Number = saporderItems_wa.Itm_Number;
+                    saporderItemsInx_wa.Updateflag = "U";
+                    saporderItemsInx_wa.Target_Qty = "X";
+                    saporderItemsInx_wa.Target_Qu = "X";
+                    saporderItemsInx_wa.Item_Categ = "X";
+                    saporderItemsInx_wa.Material = "X";
+                    saporderItemsInx_wa.Cust_Mat22 = "X";
+                    saporderItemsInx_wa.Prod_Hiera = "X";
+                    saporderItemsInx_wa.Profit_Ctr = "X";
+                    saporderItemsInx_wa.Plant = "X";
+                    saporderItemsInx_wa.Ship_Point = "X";
+                    saporderItemsInx_wa.Route = "X";
+                    saporderItemsInx.Add(saporderItemsInx_wa);
+
                     // Item texts are read with the item's own record index and item number. If the
                     // helper returns false, the method ends here and the change is not sent.
                     if (SetTextDataToBapiStruct(ref JobObjDataTable,
@@ -588,17 +606,17 @@ namespace CSIdocSubmitConsole
                                                    ref saporderText,
                                                    ref saporderReturn);
 
-                    // The text-save result can only set blRet to true. A success row here leads to
-                    // a commit even if the change call reported an error, and an error here
-                    // never clears an earlier success.
+                    // The text-save result can only set blRet to false. A first row that is
+                    // neither S nor I rolls back both calls, and a success here never commits a
+                    // change call that reported an error.
                     if (saporderReturn.Count > 0)
                     {
                         saporderReturn_wa = (BAPIRET2)saporderReturn[0];
 
-                        if (saporderReturn_wa.Type == "S"
-                            || saporderReturn_wa.Type == "I")
+                        if (saporderReturn_wa.Type != "S"
+                            && saporderReturn_wa.Type != "I")
                         {
-                            blRet = true;
+                            blRet = false;
                         }
 
                         for (int i = 0; i < saporderReturn.Count; i++)

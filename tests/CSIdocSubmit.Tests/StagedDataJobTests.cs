@@ -74,8 +74,7 @@ public class StagedDataJobTests
     public void Run_ChangesTheSalesDocumentAndSavesItsTextsWhenTheOrderNumberLacksThePrefix()
     {
         JobRun run = new JobRun();
-        run.Response("SD_SALESDOCUMENT_CHANGE", "<Return0><BAPIRET2><TYPE>E</TYPE><MESSAGE>Item locked</MESSAGE></BAPIRET2></Return0>");
-        // A success from the text save alone commits.
+        run.Response("SD_SALESDOCUMENT_CHANGE", "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Order saved</MESSAGE></BAPIRET2></Return0>");
         run.Response("ZSD_SALES_TEXTS_SAVE", "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Texts saved</MESSAGE></BAPIRET2></Return0>");
         JobRun.AddJob(102, 12, "MESTYPE", "Bapi_ZSD_SALESDOCUMENT_CREATEINITIAL");
         StageOrderHeader(102, "0000012345");
@@ -93,7 +92,7 @@ public class StagedDataJobTests
 
         var job = JobRun.Job(102);
         Assert.Equal(4, job["NEXTACTIONTYPE"]);
-        Assert.Equal("1 : Item lockedTexts saved0000012345", job["STATUSIDEXTTEXT"]);
+        Assert.Equal("1 : Order savedTexts saved0000012345", job["STATUSIDEXTTEXT"]);
         Assert.Equal("0000012345", job["BAPIFUNCPARAM1"]);
         string[] calls = run.Calls();
         Assert.StartsWith("SD_SALESDOCUMENT_CHANGE ", calls[0]);
@@ -101,12 +100,28 @@ public class StagedDataJobTests
         Assert.Contains("<UPDATEFLAG>U</UPDATEFLAG><DOC_TYPE>X</DOC_TYPE>", calls[0]);
         Assert.Contains("<MATERIAL>MAT1</MATERIAL>", calls[0]);
         Assert.Contains("<MATERIAL>MAT2</MATERIAL>", calls[0]);
+        Assert.Contains("<BAPISDITMX><ITM_NUMBER>000020</ITM_NUMBER><UPDATEFLAG>U</UPDATEFLAG><MATERIAL>X</MATERIAL>", calls[0]);
         Assert.Contains("<COND_TYPE>ZCOS</COND_TYPE><COND_VALUE>3</COND_VALUE>", calls[0]);
         Assert.Contains("<VALUEPART1>0000012345000010ABC</VALUEPART1>", calls[0]);
         Assert.StartsWith("ZSD_SALES_TEXTS_SAVE I_Vbeln=0000012345 ", calls[1]);
         Assert.Contains("<ITM_NUMBER /><TEXT_ID>0001</TEXT_ID><LANGU>D</LANGU><LANGU_ISO>DE</LANGU_ISO><FORMAT_COL /><TEXT_LINE>Header line 2</TEXT_LINE>", calls[1]);
         Assert.Contains("<ITM_NUMBER>000010</ITM_NUMBER><TEXT_ID>0002</TEXT_ID><LANGU>E</LANGU><LANGU_ISO>EN</LANGU_ISO><FORMAT_COL>*</FORMAT_COL><TEXT_LINE>Item line</TEXT_LINE>", calls[1]);
         Assert.Equal("BAPI_TRANSACTION_COMMIT", calls[2]);
+    }
+
+    [Fact]
+    public void Run_RollsTheOrderChangeBackWhenOnlyTheTextSaveSucceeds()
+    {
+        JobRun run = new JobRun();
+        run.Response("SD_SALESDOCUMENT_CHANGE", "<Return0><BAPIRET2><TYPE>E</TYPE><MESSAGE>Item locked</MESSAGE></BAPIRET2></Return0>");
+        run.Response("ZSD_SALES_TEXTS_SAVE", "<Return0><BAPIRET2><TYPE>S</TYPE><MESSAGE>Texts saved</MESSAGE></BAPIRET2></Return0>");
+        JobRun.AddJob(104, 12, "MESTYPE", "Bapi_ZSD_SALESDOCUMENT_CREATEINITIAL");
+        StageOrderHeader(104, "0000012345");
+
+        run.Host("run");
+
+        Assert.Equal("0 : Item lockedTexts saved0000012345", JobRun.Job(104)["STATUSIDEXTTEXT"]);
+        Assert.Equal("BAPI_TRANSACTION_ROLLBACK", run.Calls().Last());
     }
 
     [Fact]
