@@ -66,11 +66,15 @@ namespace CSIdocSubmitConsole
             if (this.appSettingsConfig == null)
                 return false;
 
-            // The string is rebuilt from the three settings values on every call, in the form
-            // DSN=...; UID=...; PWD=....
-            Conn.ConnectionString = "DSN=" + this.appSettingsConfig.GetValueDBConnectionDataSource();
-            Conn.ConnectionString += "; UID=" + this.appSettingsConfig.GetValueDBConnectionUser();
-            Conn.ConnectionString += "; PWD=" + this.appSettingsConfig.GetValueDBConnectionPwd();
+            // The string is rebuilt from the three settings values on every call that opens the
+            // connection, in the form DSN=...; UID=...; PWD=.... An open connection refuses a new
+            // string, so it keeps its own.
+            if (Conn.State.ToString() != "Open")
+            {
+                Conn.ConnectionString = "DSN=" + this.appSettingsConfig.GetValueDBConnectionDataSource();
+                Conn.ConnectionString += "; UID=" + this.appSettingsConfig.GetValueDBConnectionUser();
+                Conn.ConnectionString += "; PWD=" + this.appSettingsConfig.GetValueDBConnectionPwd();
+            }
             try
             {
 
@@ -403,8 +407,8 @@ namespace CSIdocSubmitConsole
             strInsert += "COMDIRECTTYPE,NEXTACTIONTYPE,PARENTIDOCKEYBEFORE,TRANSFERSTATE,";
 
             strInsert += "SQLQUERYCREATE1,SQLQUERYCREATE2,SQLQUERYCREATE3,SQLQUERYCREATE4,SQLEVENTKEYFIELD,";
-            strInsert += "BAPIFUNCPARAM1,BAPIFUNCPARAM2,BAPIFUNCPARAM3,BAPIFUNCPARAM4,SQLEVENTKEYFIELD,";
-            strInsert += "MESTYPEIDOCSTATE,IDOCNOEXT,DATESUBMIT,DATERECEIVE,EVENTDECRIPTIONREF,STATUSIDEXT,IDOCREADEVENTKEY,JOBIDTODOBEFORE";
+            strInsert += "BAPIFUNCPARAM1,BAPIFUNCPARAM2,BAPIFUNCPARAM3,BAPIFUNCPARAM4,STATUSIDEXTTEXT,";
+            strInsert += "MESTYPEIDOCSTATE,IDOCNOEXT,DATESUBMIT,DATERECEIVE,EVENTDECRIPTIONREF,STATUSIDEXT,IDOCREADEVENTKEY,JOBIDTODOBEFORE,";
 
             strInsert += "IDCREATEUSER,DATCREATE,IDCHANGEUSER,DATCHANGE,IDOWNERUSER,GLOBALUPDATE,DELFLAG,MAGIC)";
 
@@ -976,6 +980,8 @@ namespace CSIdocSubmitConsole
             // lKey is set to 0.
             if (bReturnOk)
             {
+                // From here on only a write that reports a row makes the number count as issued.
+                bReturnOk = false;
                 // no entry there insert first key
                 if (bFirst)
                 {

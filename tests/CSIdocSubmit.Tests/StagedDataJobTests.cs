@@ -321,6 +321,29 @@ public class StagedDataJobTests
     }
 
     [Fact]
+    public void Run_WritesNoRowUnderAKeyThatKeyTableDidNotRecord()
+    {
+        JobRun run = new JobRun();
+        run.Response("BAPI_OBJCL_GETDETAIL",
+            "<Allocvalueschar><BAPI1003_ALLOC_VALUES_CHAR><CHARACT>COLOR</CHARACT><VALUE_NEUTRAL>RED</VALUE_NEUTRAL></BAPI1003_ALLOC_VALUES_CHAR></Allocvalueschar>" +
+            "<Return0><BAPIRET2><TYPE>S</TYPE></BAPIRET2></Return0>");
+        JobRun.Exec("INSERT INTO KEYTABLE (KEYNAME, INSERTKEY, UPDATEKEY) VALUES ('LFN_APPJOBENTRYADDDATA', 41, 1)");
+        JobRun.AddJob(603, 20, "MESTYPE, BAPIFUNCPARAM1", "Bapi_Objcl_Getdetail", "4347101;ZEFXMK_PDK");
+        JobRun.Exec("CREATE TRIGGER KEYTABLE_LOCKED BEFORE UPDATE ON KEYTABLE FOR EACH ROW SIGNAL SQLSTATE '45000'");
+        try
+        {
+            run.Host("run");
+        }
+        finally
+        {
+            JobRun.Exec("DROP TRIGGER KEYTABLE_LOCKED");
+        }
+
+        Assert.Empty(JobRun.Rows("SELECT * FROM APPJOBENTRYADDDATA WHERE LFN_APPJOBENTRY = 603"));
+        Assert.Equal(0, JobRun.Job(603)["STATUSIDEXT"]);
+    }
+
+    [Fact]
     public void Run_ReturnsTheRequestedMaterialFields()
     {
         JobRun run = new JobRun();
