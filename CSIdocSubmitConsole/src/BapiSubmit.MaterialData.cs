@@ -46,11 +46,12 @@ namespace CSIdocSubmitConsole
             string strResult = "";
             string strError = "";
 
-            // Fixed query parameters; only the material number below comes from the job. The class
-            // and class type are passed by value and then overwritten by the call's out results.
+            // Fixed query parameters, with today as the key date; only the material number below
+            // comes from the job. The class and class type are passed by value and then overwritten
+            // by the call's out results.
             strMatClass = "ZEFXMK_PDK";
             strClassType = "001";
-            strKeyDate = "06.01.2009";
+            strKeyDate = DateTime.Today.ToString("dd.MM.yyyy");
             strLanguage = "DE";
             strMaterialNumber = "000000000004347101";
             strTable = "MARA";
@@ -854,10 +855,11 @@ namespace CSIdocSubmitConsole
             string strDebugText = "";
             long lParentKey = 0;
 
-            // Fixed query parameters; strMatClass is replaced below by the class from the job.
+            // Fixed query parameters, with today as the key date; strMatClass is replaced below by
+            // the class from the job.
             strMatClass = "ZEFXMK_PDK";
             strClassType = "001";
-            strKeyDate = "06.01.2009";
+            strKeyDate = DateTime.Today.ToString("dd.MM.yyyy");
             strLanguage = "DE";
             strTable = "MARA";
             strField = "";

@@ -89,7 +89,7 @@ public class DirectCallTests
 
         Assert.Equal("CSIdocSubmitConsole.BAPI1003_ALLOC_VALUES_CHAR ; RED ; COLOR ; Colour#~CSIdocSubmitConsole.BAPI1003_ALLOC_VALUES_CHAR ; STEEL ; MATERIAL ; Material" +
             "#~CSIdocSubmitConsole.BAPI1003_ALLOC_VALUES_NUM ; 42 ; LENGTH ; Length", Call(run, "DIRECT;Bapi_Objcl_Getdetail;4347101"));
-        Assert.StartsWith("BAPI_OBJCL_GETDETAIL Classnum=ZEFXMK_PDK Classtype=001 Keydate=06.01.2009 Language=DE Objectkey=000000000004347101 Objecttable=MARA ",
+        Assert.StartsWith("BAPI_OBJCL_GETDETAIL Classnum=ZEFXMK_PDK Classtype=001 Keydate=" + DateTime.Today.ToString("dd.MM.yyyy") + " Language=DE Objectkey=000000000004347101 Objecttable=MARA ",
             run.Calls().Single());
     }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Xunit;
 
@@ -293,7 +294,7 @@ public class StagedDataJobTests
         Assert.Equal(8, job["NEXTACTIONTYPE"]);
         Assert.Equal("1 : CSIdocSubmitConsole.BAPI1003_ALLOC_VALUES_CHAR ; RED ; COLOR ; Colour#~CSIdocSubmitConsole.BAPI1003_ALLOC_VALUES_CHAR ; ROUND ; SHAPE ; Shape" +
             "#~CSIdocSubmitConsole.BAPI1003_ALLOC_VALUES_NUM ; 12 ; LENGTH ; Length", job["STATUSIDEXTTEXT"]);
-        Assert.StartsWith("BAPI_OBJCL_GETDETAIL Classnum=ZEFXMK_PDK Classtype=001 Keydate=06.01.2009 Language=DE Objectkey=000000000004347101 Objecttable=MARA ", run.Calls().Single());
+        Assert.StartsWith("BAPI_OBJCL_GETDETAIL Classnum=ZEFXMK_PDK Classtype=001 Keydate=" + DateTime.Today.ToString("dd.MM.yyyy") + " Language=DE Objectkey=000000000004347101 Objecttable=MARA ", run.Calls().Single());
         var rows = JobRun.Rows("SELECT * FROM APPJOBENTRYADDDATA WHERE LFN_APPJOBENTRY = 601 ORDER BY LFN_APPJOBENTRYADDDATA");
         Assert.Equal(new[] { "BAPI_OBJCL_GD_HEADER", "BAPI_OBJCL_GD_DATA", "BAPI_OBJCL_GD_DATA", "BAPI_OBJCL_GD_DATA" }, rows.Select(r => (string)r["DATARECORDTYPEIDENT"]));
         Assert.Equal(new[] { "000000000004347101", "RED", "ROUND", "12" }, rows.Select(r => (string)r["STRVALUE1"]));
