@@ -15,8 +15,7 @@ namespace CSIdocSubmitConsole {
 
 #region Structures
 	/// <summary>
-	/// The totals 232 and 464 follow the same doubling as Operation's lengths of 3 and 6.
-	/// Operation, at offset 0, is the only property given a position.
+	/// The totals 232 and 464 follow the same doubling as every field's length and offset.
 	/// </summary>
 	[Serializable()]
 	///<summary>
@@ -45,6 +44,7 @@ namespace CSIdocSubmitConsole {
 			set { _Operation = value; }
 		}
 
+		[RfcField(AbapName = "APPLOBJECT", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 10, Length2 = 20, Offset = 3, Offset2 = 6)]
 		[XmlElement(ElementName="APPLOBJECT", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Applobject
 		{
@@ -52,6 +52,7 @@ namespace CSIdocSubmitConsole {
 			set { _Applobject = value; }
 		}
 
+		[RfcField(AbapName = "TEXT_NAME", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 70, Length2 = 140, Offset = 13, Offset2 = 26)]
 		[XmlElement(ElementName="TEXT_NAME", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Text_Name
 		{
@@ -59,6 +60,7 @@ namespace CSIdocSubmitConsole {
 			set { _Text_Name = value; }
 		}
 
+		[RfcField(AbapName = "TEXT_ID", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 4, Length2 = 8, Offset = 83, Offset2 = 166)]
 		[XmlElement(ElementName="TEXT_ID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Text_Id
 		{
@@ -66,6 +68,7 @@ namespace CSIdocSubmitConsole {
 			set { _Text_Id = value; }
 		}
 
+		[RfcField(AbapName = "LANGU", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 1, Length2 = 2, Offset = 87, Offset2 = 174)]
 		[XmlElement(ElementName="LANGU", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Langu
 		{
@@ -73,6 +76,7 @@ namespace CSIdocSubmitConsole {
 			set { _Langu = value; }
 		}
 
+		[RfcField(AbapName = "LANGU_ISO", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 2, Length2 = 4, Offset = 88, Offset2 = 176)]
 		[XmlElement(ElementName="LANGU_ISO", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Langu_Iso
 		{
@@ -81,22 +85,25 @@ namespace CSIdocSubmitConsole {
 		}
 
 		/// <summary>
-		/// Line_Cnt and Line have no XmlElement, so they serialize under their property names,
-		/// while Format_Col below goes back to FORMAT_COL. XML for this record therefore mixes both
-		/// naming styles.
+		/// Line_Cnt takes the 8 positions that the other fields leave of the 232.
 		/// </summary>
+		[RfcField(AbapName = "LINE_CNT", RfcType = RFCTYPE.RFCTYPE_NUM, Length = 8, Length2 = 16, Offset = 90, Offset2 = 180)]
+		[XmlElement(ElementName="LINE_CNT", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Line_Cnt
 		{
 			get { return _Line_Cnt; }
 			set { _Line_Cnt = value; }
 		}
 
+		[RfcField(AbapName = "LINE", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 132, Length2 = 264, Offset = 98, Offset2 = 196)]
+		[XmlElement(ElementName="LINE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Line
 		{
 			get { return _Line; }
 			set { _Line = value; }
 		}
 
+		[RfcField(AbapName = "FORMAT_COL", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 2, Length2 = 4, Offset = 230, Offset2 = 460)]
 		[XmlElement(ElementName="FORMAT_COL", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public  string Format_Col
 		{
