@@ -197,7 +197,7 @@ namespace SelveLio
 		public int NumberofSchedules;
 		public int NumberofStatusInternal;
 		public int NumberofTextLines;
-		public BAPIRET2Table OrderBusiness;
+		public BAPISDBUSITable OrderBusiness;
 		public BAPICUBLBTable OrderCfgsBlob;
 		public BAPICUINSTable OrderCfgsInst;
 		public BAPICUPRTTable OrderCfgsPartOf;
@@ -237,7 +237,7 @@ namespace SelveLio
 			NumberofSchedules = data.GetInt("NUMBEROFSCHEDULES");
 			NumberofStatusInternal = data.GetInt("NUMBEROFSTATUSINTERNAL");
 			NumberofTextLines = data.GetInt("NUMBEROFTEXTLINES");
-			OrderBusiness = new BAPIRET2Table(data, "ORDER_BUSINESS");
+			OrderBusiness = new BAPISDBUSITable(data, "ORDER_BUSINESS");
 			OrderCfgsBlob = new BAPICUBLBTable(data, "ORDER_CFGS_BLOB");
 			OrderCfgsInst = new BAPICUINSTable(data, "ORDER_CFGS_INST");
 			OrderCfgsPartOf = new BAPICUPRTTable(data, "ORDER_CFGS_PART_OF");
