@@ -66,22 +66,18 @@ namespace CSIdocSubmitConsole
             if (this.appSettingsConfig == null)
                 return false;
 
-            // The string is rebuilt from the three settings values on every call that opens the
-            // connection, in the form DSN=...; UID=...; PWD=.... An open connection refuses a new
-            // string, so it keeps its own.
-            if (Conn.State.ToString() != "Open")
-            {
-                Conn.ConnectionString = "DSN=" + this.appSettingsConfig.GetValueDBConnectionDataSource();
-                Conn.ConnectionString += "; UID=" + this.appSettingsConfig.GetValueDBConnectionUser();
-                Conn.ConnectionString += "; PWD=" + this.appSettingsConfig.GetValueDBConnectionPwd();
-            }
             try
             {
 
                 // Compares the ConnectionState enum by its name, so only the Open state skips the
-                // call to Open.
+                // call to Open. The string is rebuilt from the three settings values before each
+                // Open, in the form DSN=...; UID=...; PWD=...; an open connection keeps its own,
+                // as it refuses a new one.
                 if (Conn.State.ToString() != "Open")
                 {
+                    Conn.ConnectionString = "DSN=" + this.appSettingsConfig.GetValueDBConnectionDataSource();
+                    Conn.ConnectionString += "; UID=" + this.appSettingsConfig.GetValueDBConnectionUser();
+                    Conn.ConnectionString += "; PWD=" + this.appSettingsConfig.GetValueDBConnectionPwd();
                     Conn.Open();
                 }
                 bRetVal = true;
