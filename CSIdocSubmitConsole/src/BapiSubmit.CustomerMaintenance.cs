@@ -995,22 +995,7 @@ lbl_return:
 								Sales_ItemdataDetails.Ship_Point = jobEntryCustomerHeader.m_strValue10;
 								Sales_ItemdataDetails.Route=jobEntryCustomerHeader.m_strValue11;
 								Sales_Itemdata.Add(Sales_ItemdataDetails);
-								// The flag row asks for an update of the item and marks each
-								// field filled above to be applied, as for the header.
-								BAPISDITMX Sales_ItemflagsDetails = (BAPISDITMX) Sales_Itemflags.CreateNewRow();
-								Sales_ItemflagsDetails.Itm_Number = Sales_ItemdataDetails.Itm_Number;
-								Sales_ItemflagsDetails.Updateflag = "U";
-								Sales_ItemflagsDetails.Target_Qty = "X";
-								Sales_ItemflagsDetails.Target_Qu = "X";
-								Sales_ItemflagsDetails.Item_Categ = "X";
-								Sales_ItemflagsDetails.Material = "X";
-								Sales_ItemflagsDetails.Cust_Mat22 = "X";
-								Sales_ItemflagsDetails.Prod_Hiera = "X";
-								Sales_ItemflagsDetails.Profit_Ctr = "X";
-								Sales_ItemflagsDetails.Plant = "X";
-								Sales_ItemflagsDetails.Ship_Point = "X";
-								Sales_ItemflagsDetails.Route = "X";
-								Sales_Itemflags.Add(Sales_ItemflagsDetails);
+								AddItemUpdateFlags(Sales_Itemflags, Sales_ItemdataDetails.Itm_Number);
 
 								// === + handle SAP objet from text modules
 								if (!SetTextDataToBapiStruct(ref jobTableRead, ref Sales_Text, out Sales_Text, Sales_SalesExternal, 

@@ -124,7 +124,6 @@ namespace CSIdocSubmitConsole
             BAPIRET2 saporderReturn_wa = null;
             BAPIPARNR saporderPartners_wa = null;
             BAPISDITM saporderItems_wa = null;
-            BAPISDITMX saporderItemsInx_wa = null;
             BAPICOND saporderConditions_wa = null;
             BAPISCHDL saporderScheduleIn_wa = null;
             BAPIPAREX saporder_extensionIn_wa = null;
@@ -367,22 +366,7 @@ namespace CSIdocSubmitConsole
 
                     saporderItems.Add(saporderItems_wa);
 
-                    // As for the header, the flag row asks the ERP to update the item and marks
-                    // each field filled above to be applied.
-                    saporderItemsInx_wa = (BAPISDITMX)saporderItemsInx.CreateNewRow();
-                    saporderItemsInx_wa.Itm_Number = saporderItems_wa.Itm_Number;
-                    saporderItemsInx_wa.Updateflag = "U";
-                    saporderItemsInx_wa.Target_Qty = "X";
-                    saporderItemsInx_wa.Target_Qu = "X";
-                    saporderItemsInx_wa.Item_Categ = "X";
-                    saporderItemsInx_wa.Material = "X";
-                    saporderItemsInx_wa.Cust_Mat22 = "X";
-                    saporderItemsInx_wa.Prod_Hiera = "X";
-                    saporderItemsInx_wa.Profit_Ctr = "X";
-                    saporderItemsInx_wa.Plant = "X";
-                    saporderItemsInx_wa.Ship_Point = "X";
-                    saporderItemsInx_wa.Route = "X";
-                    saporderItemsInx.Add(saporderItemsInx_wa);
+                    AddItemUpdateFlags(saporderItemsInx, saporderItems_wa.Itm_Number);
 
                     // Item texts are read with the item's own record index and item number. If the
                     // helper returns false, the method ends here and the change is not sent.
@@ -1096,6 +1080,26 @@ namespace CSIdocSubmitConsole
                 }
             }
             return bOk;
+        }
+
+        // Adds the flag row of one changed item: as for the header, it asks the ERP to update the
+        // item and marks each item field that the order changes fill to be applied.
+        private void AddItemUpdateFlags(BAPISDITMXTable tabItemFlags, string strItmNumber)
+        {
+            BAPISDITMX ItemFlagsEntry = (BAPISDITMX)tabItemFlags.CreateNewRow();
+            ItemFlagsEntry.Itm_Number = strItmNumber;
+            ItemFlagsEntry.Updateflag = "U";
+            ItemFlagsEntry.Target_Qty = "X";
+            ItemFlagsEntry.Target_Qu = "X";
+            ItemFlagsEntry.Item_Categ = "X";
+            ItemFlagsEntry.Material = "X";
+            ItemFlagsEntry.Cust_Mat22 = "X";
+            ItemFlagsEntry.Prod_Hiera = "X";
+            ItemFlagsEntry.Profit_Ctr = "X";
+            ItemFlagsEntry.Plant = "X";
+            ItemFlagsEntry.Ship_Point = "X";
+            ItemFlagsEntry.Route = "X";
+            tabItemFlags.Add(ItemFlagsEntry);
         }
 
         // Logs the error text and rolls back any pending ERP work on an open connection.
